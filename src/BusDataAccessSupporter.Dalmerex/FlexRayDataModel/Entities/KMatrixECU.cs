@@ -1,0 +1,116 @@
+namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Entities
+{
+
+using torneTec.Bus.Common.BusDataAccessSupporterBase.Common;
+using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
+using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors;
+using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations;
+using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
+using TorneTec.Hbc.Data;
+    
+    /// <summary>
+    /// Dalmerex KMatrixECU. Offers access to the KMatrixECUEntities relation.
+    /// </summary>
+    internal class KMatrixECU : BusEntity, IKMatrixECU
+    {
+		/// <summary>
+		/// Accessor for member IData.
+		/// </summary>
+		private IKMatrixECUData m_Data;
+
+		/// <summary>
+		/// Accessor for member IRelations.
+		/// </summary>
+		private IKMatrixECURelations m_Relations;/// <summary>
+		/// Initializes a new instance of the <see cref="KMatrixECU"/> class.
+		/// </summary>
+		/// <param name="parameterObject">parameter object</param>
+		public KMatrixECU(IParameterObject parameterObject)
+			: base(parameterObject)
+		{
+			// id property shall point to the id attribute
+			Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
+			isIndexingSupported = true;
+			
+			// then initialize all members
+			Data = new KMatrixECUData(parameterObject);
+			Relations = new KMatrixECURelations(parameterObject);
+
+			entityRelationName = "KMatrixECUEntities";
+			ErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUEntities");
+			EntityGenerator = new GeneratorWrapper<IObjectBase>(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECU"));
+			SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUEntities");
+			supportedEntityTypes.Add("KMatrixECU");
+
+			cloneRelationsHandler = ((AbstractBusEntityRelations)Relations).CloneRelations;
+			SpecializedErRelation.Changed += ErRelation_Changed;
+			SynchronizeEntityDictionary();
+		}
+		
+		/// <summary>
+		/// Gets or sets data
+		/// </summary>
+        public IKMatrixECUData Data
+		{
+			get
+			{
+				return m_Data;
+			}
+
+			set
+			{
+				m_Data = value;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets relations
+		/// </summary>
+        public IKMatrixECURelations Relations
+		{
+			get
+			{
+				return m_Relations;
+			}
+
+			set
+			{
+				m_Relations = value;
+			}
+		}
+
+        internal override void ReInitialize(IParameterObject parameterObject)
+        {
+            base.ReInitialize(parameterObject);
+
+			// id property shall point to the id attribute
+			Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
+
+            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECU"));
+
+            SpecializedErRelation.Changed -= ErRelation_Changed;
+            ErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUEntities");
+            SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUEntities");
+            SpecializedErRelation.Changed += ErRelation_Changed;
+            SynchronizeEntityDictionary();
+
+            ((AbstractBusEntityRelations)this.Relations).ReInitialize(parameterObject);
+
+            ((BusEntityData)Data).ReInitialize(parameterObject); 
+        }
+        
+        /// <summary>
+        /// Creates a new entity (KMatrixECU) with the given tuple id.
+        /// </summary>
+        /// <param name="id">id</param>
+        /// <returns>object base</returns>
+        public override IObjectBase Generate(string id)
+        {
+            IObjectBase entity = base.Generate(id);
+            ((IKMatrixElementData)this.Data).FibexId.SetValue(entity, string.Empty);
+            ((IKMatrixElementData)this.Data).ShortName.SetValue(entity, string.Empty);
+            return entity;
+        }
+    }
+}

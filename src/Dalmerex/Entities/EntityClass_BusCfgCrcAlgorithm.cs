@@ -1,0 +1,85 @@
+namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Entities
+{
+    using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Common;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
+    using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+    using TorneTec.Hbc.Data;
+    using System;
+    using System.Runtime.CompilerServices;
+
+    internal class BusCfgCrcAlgorithm : BusEntity, IBusCfgCrcAlgorithm, IBusEntity, IAbstractBusEntity
+    {
+        private IBusCfgCrcAlgorithmData m_Data;
+        private IBusCfgCrcAlgorithmRelations m_Relations;
+        public BusCfgCrcAlgorithm(IParameterObject parameterObject) : base(parameterObject)
+        {
+            this.Id = IAccessorAccessExtensions.GetDataAccessor<string>(base.DataManagement.DataAspect, "Id", new object[0]);
+            this.isIndexingSupported = true;
+            this.Data = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors.BusCfgCrcAlgorithmData(parameterObject);
+            this.Relations = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations.BusCfgCrcAlgorithmRelations(parameterObject);
+            base.entityRelationName = "BusCfgCrcAlgorithmEntities";
+            base.ErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
+            base.EntityGenerator = new GeneratorWrapper<IObjectBase>(IAccessorAccessExtensions.GetGenerator<IObjectBase>(base.DataManagement.DataAspect, "BusCfgCrcAlgorithm", new object[0]));
+            base.SpecializedErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
+            this.supportedEntityTypes.Add("BusCfgCrcAlgorithm");
+            base.cloneRelationsHandler = new BusEntity.CloneRelationsDelegate(((AbstractBusEntityRelations) (object) this.Relations).CloneRelations);
+            IForest<IObjectBase> specializedErRelation = (IForest<IObjectBase>) base.SpecializedErRelation;
+            specializedErRelation.Changed += new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
+            base.SynchronizeEntityDictionary();
+        }
+
+        public IBusCfgCrcAlgorithmData Data
+        {
+            get
+            {
+                return this.m_Data;
+            }
+            set
+            {
+                this.m_Data = value;
+            }
+        }
+
+        public IBusCfgCrcAlgorithmRelations Relations
+        {
+            get
+            {
+                return this.m_Relations;
+            }
+            set
+            {
+                this.m_Relations = value;
+            }
+        }
+
+        internal override void ReInitialize(IParameterObject parameterObject)
+        {
+            base.ReInitialize(parameterObject);
+            this.Id = IAccessorAccessExtensions.GetDataAccessor<string>(base.DataManagement.DataAspect, "Id", new object[0]);
+            ((GeneratorWrapper<IObjectBase>) (object) base.EntityGenerator).UpdateWrappedElement(IAccessorAccessExtensions.GetGenerator<IObjectBase>(base.DataManagement.DataAspect, "BusCfgCrcAlgorithm", new object[0]));
+            ((IForest<IObjectBase>) base.SpecializedErRelation).Changed -= new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
+            base.ErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
+            base.SpecializedErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
+            ((IForest<IObjectBase>) base.SpecializedErRelation).Changed += new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
+            base.SynchronizeEntityDictionary();
+            ((AbstractBusEntityRelations) (object) this.Relations).ReInitialize(parameterObject);
+            ((BusEntityData) (object) this.Data).ReInitialize(parameterObject);
+        }
+
+        public override IObjectBase Generate(string id)
+        {
+            IObjectBase entity = base.Generate(id);
+            ((IDataMapper<IObjectBase, string>) ((IBusCfgElementData) this.Data).FibexId).SetValue(entity, "");
+            ((IDataMapper<IObjectBase, string>) ((IBusCfgElementData) this.Data).ShortName).SetValue(entity, "");
+            ((ISettableSettable) (object) this.Data.Index).SetSettable(entity, true);
+            ((ISettableSettable) (object) this.Data.IsUsed).SetSettable(entity, true);
+            ((ISettableSettable) (object) this.Data.Name).SetSettable(entity, true);
+            return entity;
+        }
+    }
+}

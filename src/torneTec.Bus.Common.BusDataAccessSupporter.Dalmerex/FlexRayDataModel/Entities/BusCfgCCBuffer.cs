@@ -1,0 +1,128 @@
+namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Entities {
+    using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Common;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
+    using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
+    using torneTec.FlexRayMM.FlexRayDataModel.Interfaces;
+    using TorneTec.Hbc.Data;
+    
+    internal class BusCfgCCBuffer : BusEntity, IBusCfgCCBuffer {
+        private IBusCfgCCBufferData m_Data;
+        private IBusCfgCCBufferRelations m_Relations;
+
+        #region Constructors
+
+        public BusCfgCCBuffer(IParameterObject parameterObject) :
+                base(parameterObject) {
+            this.Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
+            this.isIndexingSupported = true;
+            this.Data = new BusCfgCCBufferData(parameterObject);
+            this.Relations = new BusCfgCCBufferRelations(parameterObject);
+            this.entityRelationName = "BusCfgCCBufferEntities";
+            this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgCCBufferEntities");
+            this.EntityGenerator = new GeneratorWrapper<IObjectBase>(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCCBuffer"));
+            this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgCCBufferEntities");
+            this.supportedEntityTypes.Add("BusCfgCCBuffer");
+            this.cloneRelationsHandler = new CloneRelationsDelegate(((AbstractBusEntityRelations)this.Relations).CloneRelations);
+            this.SpecializedErRelation.Changed += new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(this.ErRelation_Changed);           
+            this.SynchronizeEntityDictionary();
+        }
+        #endregion
+        #region IBusCfgCCBuffer Members
+
+        #region Properties
+
+        #region IBusCfgCCBufferData Data
+
+        public IBusCfgCCBufferData Data {
+            get { return this.m_Data; }
+            set { this.m_Data = value; }
+        }
+        #endregion
+
+        #region IBusCfgCCBufferRelations Relations
+
+        public IBusCfgCCBufferRelations Relations {
+            get { return this.m_Relations; }
+            set { this.m_Relations = value; }
+        }
+        #endregion
+
+        #endregion
+
+        #endregion
+        internal override void ReInitialize(IParameterObject parameterObject) {
+            base.ReInitialize(parameterObject);
+            this.Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
+            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCCBuffer"));
+            this.SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(this.ErRelation_Changed);
+            this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgCCBufferEntities");
+            this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgCCBufferEntities");
+            this.SpecializedErRelation.Changed += new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(this.ErRelation_Changed);
+            this.SynchronizeEntityDictionary();
+            ((AbstractBusEntityRelations)this.Relations).ReInitialize(parameterObject);
+            ((BusEntityData)this.Data).ReInitialize(parameterObject);
+        }
+
+        public override IObjectBase Generate(string id) {
+            IObjectBase ioEntity = base.Generate(id);
+            this.Data.FibexId.SetValue(ioEntity, "");
+            this.Data.ShortName.SetValue(ioEntity, "");
+            this.Data.BufferDirection.SetValue(ioEntity, EBufferDirection.eBufferDirEmpty);
+            this.Data.FrameTriggeringType.SetValue(ioEntity, EFrameTriggeringType.FrameTriggeringSenderAndReceiver);
+            this.Data.BufferingType.SetValue(ioEntity, EBufferingType.COMMONFIFO);
+            this.Data.CycleFilteringEnable.SetValue(ioEntity, false);
+            this.Data.CycleCountValue.SetValue(ioEntity, 0U);
+            this.Data.CycleCountMask.SetValue(ioEntity, 0U);
+            this.Data.BufferInterruptEnable.SetValue(ioEntity, false);
+            this.Data.FrameContents.SetValue(ioEntity, EFrameContentType.NORMALFRAME);
+            this.Data.SlotId.SetValue(ioEntity, 0);
+            this.Data.PayloadLength.SetValue(ioEntity, 0U);
+            this.Data.BufferTransmissionMode.SetValue(ioEntity, EBufferTransmissionMode.Continous);
+            return ioEntity;
+        }
+
+        #region IBusEntity Members
+
+        #region Inherited Methods
+
+        IObjectBase BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.Generate() {
+            return base.Generate();
+        }
+
+        IObjectBase BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneEntity(IObjectBase a, string b) {
+            return base.CloneEntity(a, b);
+        }
+
+        IResult BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase a, IObjectBase b, IRelationAccessor[] c) {
+            return base.CloneRelations(a, b, c);
+        }
+        #endregion
+
+        #region IAbstractBusEntity Members
+
+        #region Inherited Methods
+
+        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntity(IObjectBase a) {
+            return base.CanHandleEntity(a);
+        }
+
+        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> a) {
+            return base.CanHandleEntities(a);
+        }
+        #endregion
+
+        #region Inherited Properties
+
+        System.Collections.Generic.IEnumerable<IObjectBase> BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.TopNodes {
+            get { return base.TopNodes; }
+        }
+
+        System.Collections.Generic.IEnumerable<string> BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.HandledEntityTypes {
+            get { return base.HandledEntityTypes; }
+        }
+        #endregion
+        #endregion
+        #endregion
+    }
+}
