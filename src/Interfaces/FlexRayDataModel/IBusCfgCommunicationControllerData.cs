@@ -1,0 +1,48 @@
+using torneTec.FlexRayMM.FlexRayDataModel.Interfaces;
+using TorneTec.Hbc.Data;
+
+namespace torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel
+{
+    /// <summary>
+    /// Attribute accessors of BusCfgCommunicationController.
+    /// </summary>
+    public interface IBusCfgCommunicationControllerData : IBusCfgAbstractNamedElementData
+    {
+        IDataAccessor<uint?> BoardNo { get; set; }
+        IDataAccessor<uint?> BuffersNumber { get; set; }
+        IDataAccessor<int?> CCMembership { get; set; }
+        IDataAccessor<ESupportedCCType?> CCType { get; set; }
+        IDataAccessor<uint?> ControllerNo { get; set; }
+        IDataAccessor<bool?> IsLeadingColdStarter { get; set; }
+        IDataAccessor<uint?> LastMessageBufferInSegment1 { get; set; }
+        IDataAccessor<uint?> MessageBuffer1DataSize { get; set; }
+        IDataAccessor<uint?> MessageBuffer2DataSize { get; set; }
+        IDataAccessor<uint?> PClusterDriftDamping { get; set; }
+        IDataAccessor<uint?> PdAcceptedStartupRange { get; set; }
+        IDataAccessor<uint?> PDecodingCorrection { get; set; }
+        IDataAccessor<uint?> PDelayCompensationA { get; set; }
+        IDataAccessor<uint?> PDelayCompensationB { get; set; }
+        IDataAccessor<uint?> PdListenTimeout { get; set; }
+        IDataAccessor<uint?> PdMaxDrift { get; set; }
+        IDataAccessor<double?> PdMicrotick { get; set; }
+        IDataAccessor<uint?> PExternOffsetCorrection { get; set; }
+        IDataAccessor<uint?> PExternRateCorrection { get; set; }
+        IDataAccessor<uint?> PKeySlotId { get; set; }
+        IDataAccessor<bool?> PKeySlotUsedForStartup { get; set; }
+        IDataAccessor<bool?> PKeySlotUsedForSync { get; set; }
+        IDataAccessor<uint?> PLatestTx { get; set; }
+        IDataAccessor<uint?> PMacroInitialOffsetA { get; set; }
+        IDataAccessor<uint?> PMacroInitialOffsetB { get; set; }
+        IDataAccessor<uint?> PMicroInitialOffsetA { get; set; }
+        IDataAccessor<uint?> PMicroInitialOffsetB { get; set; }
+        IDataAccessor<uint?> PMicroPerCycle { get; set; }
+        IDataAccessor<uint?> PMicroPerMacroNom { get; set; }
+        IDataAccessor<uint?> POffsetCorrectionOut { get; set; }
+        IDataAccessor<uint?> PPayloadLengthDynMax { get; set; }
+        IDataAccessor<uint?> PRateCorrectionOut { get; set; }
+        IDataAccessor<uint?> PSamplesPerMicrotick { get; set; }
+        IDataAccessor<string> PWakeupChannel { get; set; }
+        IDataAccessor<uint?> PWakeupPattern { get; set; }
+        IDataAccessor<uint?> TerminationMode { get; set; }
+    }
+}
