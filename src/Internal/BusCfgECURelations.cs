@@ -11,7 +11,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
 	/// <remarks>
 	/// Represented by the "IBusCfgECURelations" implementing class.
 	/// </remarks>
-	internal class BusCfgECURelations : torneTec.Bus.Common.BusDataAccessSupporterBase.Common.BusEntityRelations, IBusCfgECURelations
+	internal class BusCfgECURelations : BusEntityRelations, IBusCfgECURelations
 	{
 		private IRelationAccessor m_IsParentOfBusCfgAbstractPort;
 		private IRelationAccessor m_IsParentOfBusCfgAbstractTask;

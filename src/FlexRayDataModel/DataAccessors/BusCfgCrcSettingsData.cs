@@ -1,7 +1,7 @@
 using System;
 namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors
 {
-    using BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
     using BusDataAccessSupporterBase.Helpers;
     using BusDataAccessSupporterBase.Interfaces.Common;
     using torneTec.Common.Foundation.BasicDataStructureInterfaces;

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 
 namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Entities
 {
-    using BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
     using BusDataAccessSupporterBase.Interfaces.Common;
+    using BusDataAccessSupporterBase.Common;
     internal class BusCfgChannel : BusEntity, IBusCfgChannel
     {
         public BusCfgChannel(BusDataAccessSupporterBase.Helpers.IParameterObject parameterObject)

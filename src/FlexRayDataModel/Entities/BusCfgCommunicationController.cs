@@ -60,8 +60,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             SynchronizeEntityDictionary();
 
-         Relations.ReInitialize(parameterObject);
-         Data.ReInitialize(parameterObject);
+         ((AbstractBusEntityRelations)Relations).ReInitialize(parameterObject);
+         ((BusEntityData)Data).ReInitialize(parameterObject);
       }
 
       #region Data Manipulation

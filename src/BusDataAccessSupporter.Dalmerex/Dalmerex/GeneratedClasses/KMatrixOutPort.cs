@@ -86,6 +86,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         #region ImplicitInitialization
         internal override void ReInitialize(IParameterObject parameterObject)
         {
+            base.ReInitialize(parameterObject);
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
             ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixOutPort"));
             SpecializedErRelation.Changed -= ErRelation_Changed;

@@ -10,7 +10,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
     /// <summary>
     /// Implementation of IBusCfgAbstractPort
     /// </summary>
-    internal class BusCfgAbstractPort : AbstractBusEntity, BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPort
+    internal class BusCfgAbstractPort : AbstractBusEntity, torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPort
     {
         /// <summary>
         /// Initializing constructor for BusCfgAbstractPort
@@ -29,9 +29,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             supportedEntityTypes.Add("BusCfgOutPort");
         }
 
-        public BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPortData Data { get; set; }
+        public torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPortData Data { get; set; }
 
-        public BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPortRelations Relations { get; set; }
+        public torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgAbstractPortRelations Relations { get; set; }
 
         /// <summary>
         /// Reinitialization routine

@@ -5,6 +5,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
     using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
     using torneTec.FlexRayMM.FlexRayDataModel.Interfaces;
     using TorneTec.Hbc.Data;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations;
     
     internal class BusCfgCCBuffer : BusEntity, IBusCfgCCBuffer {
         private IBusCfgCCBufferData m_Data;

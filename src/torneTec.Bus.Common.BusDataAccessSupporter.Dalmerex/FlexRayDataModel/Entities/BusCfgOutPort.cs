@@ -11,7 +11,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
     /// <summary>
     /// Implementation of IBusCfgOutPort
     /// </summary>
-    internal class BusCfgOutPort : BusEntity, BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPort
+    internal class BusCfgOutPort : BusEntity, torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPort
     {
         /// <summary>
         /// Initializing constructor for BusCfgOutPort
@@ -34,9 +34,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             SynchronizeEntityDictionary();
         }
 
-        public BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPortData Data { get; set; }
+        public torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPortData Data { get; set; }
 
-        public BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPortRelations Relations { get; set; }
+        public torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IBusCfgOutPortRelations Relations { get; set; }
 
         /// <summary>
         /// Reinitialization routine

@@ -5,6 +5,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
     using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
     using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
     using TorneTec.Hbc.Data;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.DataAccessors;
+    using torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations;
 
     internal class KMatrixAbsolutelyScheduledTiming : BusEntity, IKMatrixAbsolutelyScheduledTiming {
         private IKMatrixAbsolutelyScheduledTimingData m_Data;

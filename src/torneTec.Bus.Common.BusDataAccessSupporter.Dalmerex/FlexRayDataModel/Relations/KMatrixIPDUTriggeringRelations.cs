@@ -6,7 +6,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
     /// <summary>
     /// Encapsulation of all defined KMatrixIPDUTriggeringRelations
     /// </summary>
-    internal class KMatrixIPDUTriggeringRelations : BusDataAccessSupporterBase.Common.BusEntityRelations, BusDataAccessSupporter.Interfaces.FlexRayDataModel.IKMatrixIPDUTriggeringRelations
+    internal class KMatrixIPDUTriggeringRelations : BusEntityRelations, torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel.IKMatrixIPDUTriggeringRelations
     {
         private TorneTec.Hbc.Data.IRelationAccessor m_IsParentOfKMatrixIPDUTiming;
 

@@ -27,7 +27,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
          entityRelationName = "KMatrixRootEntities";
          ErRelation = DataManagement.DataAspect.GetRelationAccessor ("KMatrixRootEntities");
       
-         EntityGenerator = new GeneratorWrapper<IObjectBase> (dataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixRoot"));
+         EntityGenerator = new GeneratorWrapper<IObjectBase> (DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixRoot"));
 
          SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor ("KMatrixRootEntities");
         
@@ -57,7 +57,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
          Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
          ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(
-         dataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixRoot"));
+         DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixRoot"));
 
          SpecializedErRelation.Changed -= ErRelation_Changed;
          ErRelation = DataManagement.DataAspect.GetRelationAccessor ("KMatrixRootEntities");
