@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using torneTec.Bus.Common.BusDataAccessSupporter.Interfaces.FlexRayDataModel;
+using torneTec.FlexRayMM.FlexRayDataModel.Interfaces;
+using TorneTec.Hbc.Data;
+using Xunit;
+
+namespace BusDataAccessSupporter.Tests
+{
+    /// <summary>The rules, branches and error paths the jobs rest on.</summary>
+    public class RuleTests
+    {
+        private readonly Access m_access = new Access();
+        private readonly IFlexRayDataModelDataManagement m_model;
+
+        public RuleTests()
+        {
+            m_model = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.BusDataAccessSupporter(m_access).FlexRayDataModel;
+        }
+
+        private IKMatrixEntities KMatrix
+        {
+            get { return m_model.KMatrixData(null).Entities; }
+        }
+
+        [Fact]
+        public void Handlers_refuse_a_null_entity_and_entities_of_the_other_model()
+        {
+            IObjectBase frame = KMatrix.Frame.Generate("F1");
+
+            Assert.Throws<ArgumentException>(() => KMatrix.Element.CanHandleEntity(null));
+            Assert.False(m_model.BusCfgData(null).Entities.Element.CanHandleEntity(frame));
+            Assert.False(m_model.BusCfgData(null).Entities.Element.Delete(frame).Succeeded);
+            Assert.False(KMatrix.Signal.Delete(frame).Succeeded);
+            Assert.Same(frame, KMatrix.Frame.GetEntity("F1"));
+        }
+
+        [Fact]
+        public void Ids_unknown_to_a_handler_fail_and_freed_ids_can_be_taken_again()
+        {
+            KMatrix.Frame.Generate("F1");
+
+            Assert.False(KMatrix.Element.Delete("X").Succeeded);
+            Assert.False(KMatrix.Frame.Delete("X").Succeeded);
+            Assert.False(KMatrix.Element.UpdateId("X", "Y").Succeeded);
+            Assert.Null(KMatrix.Element.GetEntity("X"));
+
+            Assert.True(KMatrix.Frame.Delete("F1").Succeeded);
+            Assert.NotNull(KMatrix.Signal.Generate("F1"));
+            Assert.True(KMatrix.Element.UpdateId("F1", "S1").Succeeded);
+            Assert.NotNull(KMatrix.Frame.Generate("F1"));
+        }
+
+        [Fact]
+        public void Generate_without_id_gives_fresh_ids_with_the_type_defaults()
+        {
+            IObjectBase first = KMatrix.SubFrame.Generate();
+            IObjectBase second = KMatrix.SubFrame.Generate();
+
+            Assert.NotEqual(KMatrix.SubFrame.Data.Id.GetValue(first), KMatrix.SubFrame.Data.Id.GetValue(second));
+            Assert.Equal(ESubPDUType.TX, KMatrix.SubFrame.Data.SubPDUType.GetValue(first));
+        }
+
+        [Fact]
+        public void Clone_without_id_takes_a_fresh_one_and_clones_the_additional_relations()
+        {
+            IObjectBase cluster = KMatrix.Cluster.Generate("C1");
+            IObjectBase frame = KMatrix.Frame.Generate("F1");
+            IRelationAccessor partitioning = m_access.DataAspect.GetRelationAccessor("PartitioningOfKMatrixData");
+            partitioning.Add(cluster, frame);
+
+            IObjectBase clone = KMatrix.Frame.CloneEntity(frame, null);
+            Assert.NotEqual("F1", KMatrix.Frame.Data.Id.GetValue(clone));
+            Assert.Same(clone, KMatrix.Frame.GetEntity(KMatrix.Frame.Data.Id.GetValue(clone)));
+
+            KMatrix.Frame.CloneRelations(frame, clone);
+            Assert.Null(partitioning.GetParent(clone));
+            KMatrix.Frame.CloneRelations(frame, clone, partitioning);
+            Assert.Same(cluster, partitioning.GetParent(clone));
+        }
+
+        [Fact]
+        public void A_view_holds_what_stands_under_its_partitions_at_any_depth()
+        {
+            IObjectBase cluster = KMatrix.Cluster.Generate("C1");
+            IObjectBase channel = KMatrix.Channel.Generate("Ch1");
+            IObjectBase frame = KMatrix.Frame.Generate("F1");
+            IRelationAccessor partitioning = m_access.DataAspect.GetRelationAccessor("PartitioningOfKMatrixData");
+            partitioning.Add(cluster, channel);
+            partitioning.Add(channel, frame);
+
+            IKMatrixData view = m_model.KMatrixData(m_model.KMatrixDataFilterAccess.CreatePartitionFilterSet(new[] { cluster }));
+
+            Assert.Equal(3, view.Entities.Element.TopNodes.Count());
+            Assert.NotSame(view, m_model.KMatrixData(m_model.KMatrixDataFilterAccess.CreatePartitionFilterSet(new[] { cluster, KMatrix.Cluster.Generate("C2") })));
+        }
+
+        [Fact]
+        public void Copying_onto_a_container_that_holds_an_id_fails()
+        {
+            KMatrix.Frame.Generate("F1");
+            IFlexRayDataModelDataManagement target = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.BusDataAccessSupporter(new Access()).FlexRayDataModel;
+            target.KMatrixData(null).Entities.Signal.Generate("F1");
+
+            Assert.False(m_model.KMatrixData(null).CopyTo(target.KMatrixData(null)).Succeeded);
+        }
+    }
+}
