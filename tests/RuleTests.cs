@@ -104,5 +104,19 @@ namespace BusDataAccessSupporter.Tests
 
             Assert.False(m_model.KMatrixData(null).CopyTo(target.KMatrixData(null)).Succeeded);
         }
+
+        [Fact]
+        public void A_container_switched_to_another_store_copies_that_store()
+        {
+            var supporter = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.BusDataAccessSupporter(new Access());
+            IKMatrixData container = supporter.FlexRayDataModel.KMatrixData(null);
+            container.Entities.Frame.Generate("Old");
+            supporter.SetDataStructure(m_access);
+            KMatrix.Frame.Generate("New");
+            IKMatrixData target = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.BusDataAccessSupporter(new Access()).FlexRayDataModel.KMatrixData(null);
+
+            Assert.True(container.CopyTo(target).Succeeded);
+            Assert.Equal(new[] { "New" }, target.Entities.Frame.TopNodes.Select(frame => target.Entities.Frame.Data.Id.GetValue(frame)));
+        }
     }
 }

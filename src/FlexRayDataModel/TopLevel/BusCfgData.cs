@@ -161,6 +161,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
             ((BusCfgEntities)this.Entities).ReInitialize(myParameterObject);
             // Re-initialize all top-level collections according to the revision
             this.InitializeIdDictionary(this.myParameterObject);
+            this.InitializeNonAbstractEntityRelations();
         }
         #endregion
 

@@ -130,6 +130,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
          idAccessor = myParameterObject.DataManagement.DataAspect.GetDataAccessor<string>("Id");
          ((KMatrixEntities)Entities).ReInitialize(myParameterObject);
          InitializeIdDictionary(myParameterObject);
+         InitializeNonAbstractEntityRelations();
       }
 
       public void SynchronizeIds()
