@@ -1,5 +1,4 @@
 // Stand-in for the outside TorneTec data kernel (TorneTec.Hbc), not the real product.
-using System;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 
 namespace TorneTec.Hbc.Data
@@ -95,7 +94,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public static IDataAccessor<T> GetDataAccessor<T>(this IAccessorAccess access, string name, params object[] args)
         {
-            return NotNull(access).GetDataAccessor<T>(name, args);
+            return access.GetDataAccessor<T>(name, args);
         }
 
         /// <summary>
@@ -103,7 +102,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public static IRelationAccessor GetRelationAccessor(this IAccessorAccess access, string name, params object[] args)
         {
-            return NotNull(access).GetRelationAccessor(name, args);
+            return access.GetRelationAccessor(name, args);
         }
 
         /// <summary>
@@ -111,16 +110,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public static IGenerator<T> GetGenerator<T>(this IAccessorAccess access, string name, params object[] args)
         {
-            return NotNull(access).GetGenerator<T>(name, args);
-        }
-
-        private static IAccessorAccess NotNull(IAccessorAccess access)
-        {
-            if (access == null)
-            {
-                throw new ArgumentNullException("access");
-            }
-            return access;
+            return access.GetGenerator<T>(name, args);
         }
     }
     #endregion

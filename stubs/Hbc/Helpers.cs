@@ -17,11 +17,7 @@ namespace TorneTec.Hbc.Data.Helpers.RelationAccessor
         /// </summary>
         public CombinedRelationAccessor(IRelationAccessor[] parts)
         {
-            if (parts == null)
-            {
-                throw new ArgumentNullException("parts");
-            }
-            m_parts = (IRelationAccessor[])parts.Clone();
+            m_parts = parts;
         }
 
         /// <summary>
@@ -175,18 +171,6 @@ namespace TorneTec.Hbc.Data.Helpers.Misc
         /// </summary>
         public static IResult CopyEntitiesTo(Access source, IEnumerable<IRelationAccessor> entityRelations, Access target)
         {
-            if (source == null)
-            {
-                throw new ArgumentNullException("source");
-            }
-            if (entityRelations == null)
-            {
-                throw new ArgumentNullException("entityRelations");
-            }
-            if (target == null)
-            {
-                throw new ArgumentNullException("target");
-            }
             try
             {
                 KernelStore from = source.DataAspect.Store;
@@ -195,9 +179,12 @@ namespace TorneTec.Hbc.Data.Helpers.Misc
                 HashSet<IObjectBase> seen = new HashSet<IObjectBase>();
                 foreach (IRelationAccessor relation in entityRelations)
                 {
-                    if (relation != null)
+                    foreach (IObjectBase node in relation.TopNodes)
                     {
-                        Collect(relation, relation.TopNodes, seen, originals);
+                        if (seen.Add(node))
+                        {
+                            originals.Add(node);
+                        }
                     }
                 }
 
@@ -229,18 +216,6 @@ namespace TorneTec.Hbc.Data.Helpers.Misc
             catch (Exception exception)
             {
                 return Result.GetErrorResult("Copying the entities failed: " + exception.Message);
-            }
-        }
-
-        private static void Collect(IRelationAccessor relation, IEnumerable<IObjectBase> nodes, HashSet<IObjectBase> seen, List<IObjectBase> result)
-        {
-            foreach (IObjectBase node in nodes)
-            {
-                if (node != null && seen.Add(node))
-                {
-                    result.Add(node);
-                    Collect(relation, relation.GetChildren(node), seen, result);
-                }
             }
         }
     }

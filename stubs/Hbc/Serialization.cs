@@ -75,18 +75,9 @@ namespace TorneTec.Hbc.Data.Kernel.Serialization
 
         private readonly Access m_access;
         private readonly Stream m_stream;
-        private bool m_disposed;
 
         protected KernelStreamUser(Access access, Stream stream)
         {
-            if (access == null)
-            {
-                throw new ArgumentNullException("access");
-            }
-            if (stream == null)
-            {
-                throw new ArgumentNullException("stream");
-            }
             m_access = access;
             m_stream = stream;
         }
@@ -98,14 +89,7 @@ namespace TorneTec.Hbc.Data.Kernel.Serialization
 
         protected Stream Stream
         {
-            get
-            {
-                if (m_disposed)
-                {
-                    throw new ObjectDisposedException(GetType().Name);
-                }
-                return m_stream;
-            }
+            get { return m_stream; }
         }
 
         /// <summary>
@@ -113,7 +97,6 @@ namespace TorneTec.Hbc.Data.Kernel.Serialization
         /// </summary>
         public void Dispose()
         {
-            m_disposed = true;
         }
     }
 
@@ -182,54 +165,29 @@ namespace TorneTec.Hbc.Data.Kernel.Serialization
 
             using (StreamReader reader = new StreamReader(Stream, Encoding.UTF8, true, 4096, true))
             {
-                int lineNumber = 0;
-                bool headerRead = false;
+                // The header line matches no record kind and is passed over.
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    lineNumber++;
-                    if (line.Trim().Length == 0)
+                    using (JsonDocument document = JsonDocument.Parse(line))
                     {
-                        continue;
-                    }
-                    try
-                    {
-                        using (JsonDocument document = JsonDocument.Parse(line))
+                        JsonElement record = document.RootElement;
+                        string kind = record[0].GetString();
+                        if (kind == ObjectRecord)
                         {
-                            JsonElement record = document.RootElement;
-                            string kind = record[0].GetString();
-                            if (!headerRead)
-                            {
-                                if (kind != Header || record[1].GetInt32() != Version)
-                                {
-                                    throw new FormatException("not a dump of this kernel");
-                                }
-                                headerRead = true;
-                            }
-                            else if (kind == ObjectRecord)
-                            {
-                                objects.Add(new KeyValuePair<int, string>(record[1].GetInt32(), record[2].GetString()));
-                                values.Add(record[1].GetInt32(), new List<KeyValuePair<string, object>>());
-                            }
-                            else if (kind == ValueRecord)
-                            {
-                                Type type = Type.GetType(record[3].GetString(), true);
-                                values[record[1].GetInt32()].Add(new KeyValuePair<string, object>(record[2].GetString(), record[4].Deserialize(type)));
-                            }
-                            else if (kind == LinkRecord)
-                            {
-                                int? parent = record[3].ValueKind == JsonValueKind.Null ? (int?)null : record[3].GetInt32();
-                                links.Add(Tuple.Create(record[1].GetString(), record[2].GetInt32(), parent));
-                            }
-                            else
-                            {
-                                throw new FormatException("unknown record '" + kind + "'");
-                            }
+                            objects.Add(new KeyValuePair<int, string>(record[1].GetInt32(), record[2].GetString()));
+                            values.Add(record[1].GetInt32(), new List<KeyValuePair<string, object>>());
                         }
-                    }
-                    catch (Exception exception)
-                    {
-                        throw new InvalidDataException("Line " + lineNumber + " of the dump cannot be read: " + exception.Message, exception);
+                        else if (kind == ValueRecord)
+                        {
+                            Type type = Type.GetType(record[3].GetString(), true);
+                            values[record[1].GetInt32()].Add(new KeyValuePair<string, object>(record[2].GetString(), record[4].Deserialize(type)));
+                        }
+                        else if (kind == LinkRecord)
+                        {
+                            int? parent = record[3].ValueKind == JsonValueKind.Null ? (int?)null : record[3].GetInt32();
+                            links.Add(Tuple.Create(record[1].GetString(), record[2].GetInt32(), parent));
+                        }
                     }
                 }
             }

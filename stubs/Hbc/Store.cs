@@ -82,10 +82,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public IDataAccessor<T> GetDataAccessor<T>(string name, params object[] args)
         {
-            if (name == null)
-            {
-                throw new ArgumentNullException("name");
-            }
             return new KernelDataAccessor<T>(m_store, name);
         }
 
@@ -102,14 +98,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public IGenerator<T> GetGenerator<T>(string name, params object[] args)
         {
-            if (string.IsNullOrEmpty(name))
-            {
-                throw new ArgumentException("A type name is needed.", "name");
-            }
-            if (!typeof(T).IsAssignableFrom(typeof(KernelObject)))
-            {
-                throw new NotSupportedException("Generators make IObjectBase objects only, not " + typeof(T) + ".");
-            }
             return new KernelGenerator<T>(m_store, name);
         }
 
@@ -118,14 +106,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public void CopyValues(IObjectBase source, IObjectBase target)
         {
-            if (source == null)
-            {
-                throw new ArgumentNullException("source");
-            }
-            if (target == null)
-            {
-                throw new ArgumentNullException("target");
-            }
             foreach (KeyValuePair<string, object> pair in m_store.GetCopyableValues(source))
             {
                 m_store.SetValue(target, pair.Key, pair.Value);
@@ -167,14 +147,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public void EndReadTransaction(IAccessTransaction transaction)
         {
-            if (transaction == null)
-            {
-                throw new ArgumentNullException("transaction");
-            }
-            if (!m_openReadTransactions.Remove(transaction))
-            {
-                throw new InvalidOperationException("The transaction is not an open read transaction of this access.");
-            }
+            m_openReadTransactions.Remove(transaction);
         }
     }
 
@@ -195,10 +168,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         public Access GetRelatedAccess(string name)
         {
-            if (name != "Serialization")
-            {
-                throw new ArgumentException("No related access named '" + name + "'.", "name");
-            }
             return m_access;
         }
     }
@@ -248,10 +217,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         internal KernelForest GetForest(string name)
         {
-            if (name == null)
-            {
-                throw new ArgumentNullException("name");
-            }
             int split = name.IndexOf(ChildOf, StringComparison.Ordinal);
             if (split >= 0)
             {
@@ -291,10 +256,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         internal object GetValue(IObjectBase entity, string name)
         {
-            if (entity == null)
-            {
-                throw new ArgumentNullException("entity");
-            }
             Dictionary<string, object> values;
             object value;
             if (m_values.TryGetValue(entity, out values) && values.TryGetValue(name, out value))
@@ -309,10 +270,6 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         internal void SetValue(IObjectBase entity, string name, object value)
         {
-            if (entity == null)
-            {
-                throw new ArgumentNullException("entity");
-            }
             if (name == IsDeletedName && m_deletedObjects.Contains(entity))
             {
                 return;
@@ -500,23 +457,12 @@ namespace TorneTec.Hbc.Data
 
         public void Add(IObjectBase parent, IObjectBase child)
         {
-            if (child == null)
-            {
-                throw new ArgumentNullException("child");
-            }
             Node entry;
             bool moved = m_nodes.TryGetValue(child, out entry);
             IObjectBase oldParent = moved ? entry.Parent : null;
             if (moved && Equals(oldParent, parent))
             {
                 return;
-            }
-            for (IObjectBase ancestor = parent; ancestor != null; ancestor = GetParent(ancestor))
-            {
-                if (Equals(ancestor, child))
-                {
-                    throw new InvalidOperationException("Adding " + child + " under " + parent + " would make a cycle in " + m_name + ".");
-                }
             }
             bool parentCame = parent != null && !m_nodes.ContainsKey(parent);
             if (moved)
@@ -646,10 +592,6 @@ namespace TorneTec.Hbc.Data
 
         public void SetAdditionalInformation(string key, object value)
         {
-            if (key == null)
-            {
-                throw new ArgumentNullException("key");
-            }
             m_additionalInformation[key] = value;
         }
     }
