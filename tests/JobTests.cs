@@ -127,6 +127,11 @@ namespace BusDataAccessSupporter.Tests
             Assert.Equal(new[] { channel }, BusCfg.Cluster.Relations.IsParentOfBusCfgChannel.GetChildren(cluster));
             Assert.Same(ecu, BusCfg.Frame.Relations.ECUFrameRef.GetParent(frame));
 
+            IObjectBase protection = KMatrix.EndToEndProtection.Generate("P1");
+            IObjectBase description = KMatrix.EndToEndDescription.Generate("D1");
+            KMatrix.EndToEndProtection.Relations.IsParentOfKMatrixEndToEndDescription.Add(protection, description);
+            Assert.Same(protection, KMatrix.EndToEndDescription.Relations.IsChildOfKMatrixEndToEndProtection.GetParent(description));
+
             BusCfg.Frame.Relations.ECUFrameRef.Remove(frame);
             Assert.Null(BusCfg.Frame.Relations.ECUFrameRef.GetParent(frame));
             Assert.Empty(BusCfg.Frame.Relations.ECUFrameRef.GetChildren(ecu));
