@@ -175,24 +175,14 @@ namespace TorneTec.Hbc.Data.Helpers.Misc
             {
                 KernelStore from = source.DataAspect.Store;
                 KernelStore to = target.DataAspect.Store;
-                List<IObjectBase> originals = new List<IObjectBase>();
-                HashSet<IObjectBase> seen = new HashSet<IObjectBase>();
-                foreach (IRelationAccessor relation in entityRelations)
-                {
-                    foreach (IObjectBase node in relation.TopNodes)
-                    {
-                        if (seen.Add(node))
-                        {
-                            originals.Add(node);
-                        }
-                    }
-                }
-
                 // Values are set before each copy joins <T>Entities of target.
                 Dictionary<IObjectBase, IObjectBase> copies = new Dictionary<IObjectBase, IObjectBase>();
-                foreach (IObjectBase original in originals)
+                foreach (IRelationAccessor relation in entityRelations)
                 {
-                    copies.Add(original, to.CreateObject(original.TypeName, from.GetCopyableValues(original)));
+                    foreach (IObjectBase original in relation.TopNodes)
+                    {
+                        copies.Add(original, to.CreateObject(original.TypeName, from.GetCopyableValues(original)));
+                    }
                 }
 
                 foreach (KernelForest forest in from.Forests)

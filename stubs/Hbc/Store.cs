@@ -187,9 +187,8 @@ namespace TorneTec.Hbc.Data
         private readonly Dictionary<string, KernelForest> m_forests = new Dictionary<string, KernelForest>(StringComparer.Ordinal);
         private readonly List<KernelForest> m_forestOrder = new List<KernelForest>();
         private readonly Dictionary<IObjectBase, Dictionary<string, object>> m_values = new Dictionary<IObjectBase, Dictionary<string, object>>();
-        private readonly HashSet<KernelObject> m_liveObjects = new HashSet<KernelObject>();
+        private readonly List<KernelObject> m_liveObjects = new List<KernelObject>();
         private readonly HashSet<IObjectBase> m_deletedObjects = new HashSet<IObjectBase>();
-        private long m_lastSerial;
 
         /// <summary>
         /// The forests in the order they were made.
@@ -204,12 +203,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         internal IList<KernelObject> LiveObjects
         {
-            get
-            {
-                List<KernelObject> objects = new List<KernelObject>(m_liveObjects);
-                objects.Sort((a, b) => a.Serial.CompareTo(b.Serial));
-                return objects;
-            }
+            get { return m_liveObjects.ToArray(); }
         }
 
         /// <summary>
@@ -238,7 +232,7 @@ namespace TorneTec.Hbc.Data
         /// </summary>
         internal KernelObject CreateObject(string typeName, IEnumerable<KeyValuePair<string, object>> values)
         {
-            KernelObject entity = new KernelObject(typeName, ++m_lastSerial);
+            KernelObject entity = new KernelObject(typeName);
             m_liveObjects.Add(entity);
             if (values != null)
             {
@@ -369,27 +363,15 @@ namespace TorneTec.Hbc.Data
     internal sealed class KernelObject : IObjectBase
     {
         private readonly string m_typeName;
-        private readonly long m_serial;
 
-        internal KernelObject(string typeName, long serial)
+        internal KernelObject(string typeName)
         {
             m_typeName = typeName;
-            m_serial = serial;
         }
 
         public string TypeName
         {
             get { return m_typeName; }
-        }
-
-        internal long Serial
-        {
-            get { return m_serial; }
-        }
-
-        public override string ToString()
-        {
-            return m_typeName + "#" + m_serial;
         }
     }
 
@@ -557,11 +539,6 @@ namespace TorneTec.Hbc.Data
             {
                 handler(this, new ForestChangedEventArgs<IObjectBase>(node, parent, added));
             }
-        }
-
-        public override string ToString()
-        {
-            return m_name;
         }
     }
 
