@@ -293,6 +293,8 @@ namespace BusDataAccessSupporter.Tests
             BusCfg.Frame.Generate("BF1");
             IBusCfgData busView = m_supporter.FlexRayDataModel.BusCfgData(m_supporter.FlexRayDataModel.BusCfgDataFilterAccess.CreatePartitionFilterSet(new[] { busCluster }));
             Assert.Equal(new[] { busCluster }, busView.Entities.Element.TopNodes);
+            Assert.Null(busView.Entities.Frame.GetEntity("BF1"));
+            Assert.False(busView.Entities.Element.ContainsEntity("BF1"));
         }
 
         [Fact]

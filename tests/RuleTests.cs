@@ -96,6 +96,35 @@ namespace BusDataAccessSupporter.Tests
         }
 
         [Fact]
+        public void A_view_deletes_and_re_keys_only_what_it_lists()
+        {
+            IBusCfgEntities busCfg = m_model.BusCfgData(null).Entities;
+            IObjectBase chassis = busCfg.Cluster.Generate("Chassis");
+            IObjectBase doorCtl = busCfg.ECU.Generate("DoorCtl");
+            IBusCfgEntities view = m_model.BusCfgData(m_model.BusCfgDataFilterAccess.CreatePartitionFilterSet(new[] { chassis })).Entities;
+
+            Assert.False(view.ECU.Delete("DoorCtl").Succeeded);
+            Assert.False(view.Element.Delete("DoorCtl").Succeeded);
+            Assert.False(view.ECU.UpdateId("DoorCtl", "D2").Succeeded);
+            Assert.Same(doorCtl, busCfg.ECU.GetEntity("DoorCtl"));
+        }
+
+        [Fact]
+        public void An_entity_generated_through_any_container_is_indexed_by_every_container_over_the_store()
+        {
+            IBusCfgEntities busCfg = m_model.BusCfgData(null).Entities;
+            IObjectBase chassis = busCfg.Cluster.Generate("Chassis");
+            IBusCfgEntities view = m_model.BusCfgData(m_model.BusCfgDataFilterAccess.CreatePartitionFilterSet(new[] { chassis })).Entities;
+            IRelationAccessor partitioning = m_access.DataAspect.GetRelationAccessor("PartitioningOfBusCfgData");
+            partitioning.Add(chassis, view.ECU.Generate("ViewMade"));
+            partitioning.Add(chassis, busCfg.ECU.Generate("Late"));
+
+            Assert.True(busCfg.ECU.ContainsEntity("ViewMade"));
+            Assert.Throws<InvalidOperationException>(() => busCfg.ECU.Generate("ViewMade"));
+            Assert.Same(busCfg.ECU.GetEntity("Late"), view.ECU.GetEntity("Late"));
+        }
+
+        [Fact]
         public void Copying_onto_a_container_that_holds_an_id_fails()
         {
             KMatrix.Frame.Generate("F1");

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common;
+using torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Filter;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using TorneTec.Hbc.Data;
@@ -20,7 +21,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
         #region Members
 
         private Dictionary<string, IObjectBase> m_entitiesById = new Dictionary<string, IObjectBase>();
-        private string m_generatingId;
+        /// <summary>The id being generated, shared by the handlers of every container over the store.</summary>
+        [ThreadStatic]
+        private static string s_generatingId;
 
         protected string entityRelationName;
         protected CloneRelationsDelegate cloneRelationsHandler;
@@ -72,7 +75,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
             if (e.Added)
             {
                 // use the id being generated if the id isn't set yet
-                string id = Id.GetValue(e.Node) ?? m_generatingId;
+                string id = Id.GetValue(e.Node) ?? s_generatingId;
                 if (id != null)
                 {
                     m_parameterObject.UpdateDataContainerDictionary(e.Node, false, id);
@@ -108,7 +111,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
             {
                 throw new InvalidOperationException("An entity with the id " + id + " does already exist.");
             }
-            m_generatingId = id;
+            s_generatingId = id;
             try
             {
                 IObjectBase entity = EntityGenerator.Generate();
@@ -117,7 +120,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
             }
             finally
             {
-                m_generatingId = null;
+                s_generatingId = null;
             }
         }
 
@@ -175,13 +178,15 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
 
         public override bool ContainsEntity(string id)
         {
-            return m_entitiesById.ContainsKey(id);
+            return GetEntity(id) != null;
         }
 
+        /// <summary>The entity of the id; in a view only one inside its partitions.</summary>
         public override IObjectBase GetEntity(string id)
         {
             IObjectBase entity;
-            return m_entitiesById.TryGetValue(id, out entity) ? entity : null;
+            IPartitionFilterSet filterSet = m_parameterObject.FilterSet;
+            return m_entitiesById.TryGetValue(id, out entity) && (filterSet == null || filterSet.Contains(entity)) ? entity : null;
         }
 
         #endregion
