@@ -63,11 +63,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
         /// <summary>Gets all top node like objects of this entity; in a view only those inside its partitions.</summary>
         public IEnumerable<IObjectBase> TopNodes
         {
-            get
-            {
-                IPartitionFilterSet filterSet = m_parameterObject.FilterSet;
-                return ErRelation.TopNodes.Where(entity => filterSet == null || filterSet.Contains(entity)).ToList();
-            }
+            get { return ErRelation.TopNodes.Where(IsInView).ToList(); }
         }
 
         /// <summary>The element types. Needed for filtering.</summary>
@@ -84,6 +80,13 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
         internal virtual void ReInitialize(IParameterObject parameterObject)
         {
             m_parameterObject = parameterObject;
+        }
+
+        /// <summary>True, if the entity is inside the partitions of the view; always in the standard view.</summary>
+        protected bool IsInView(IObjectBase entity)
+        {
+            IPartitionFilterSet filterSet = m_parameterObject.FilterSet;
+            return filterSet == null || filterSet.Contains(entity);
         }
 
         /// <summary>True, if the type of the entity is handled by this entity.</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common;
-using torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Filter;
 using torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using TorneTec.Hbc.Data;
@@ -185,8 +184,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
         public override IObjectBase GetEntity(string id)
         {
             IObjectBase entity;
-            IPartitionFilterSet filterSet = m_parameterObject.FilterSet;
-            return m_entitiesById.TryGetValue(id, out entity) && (filterSet == null || filterSet.Contains(entity)) ? entity : null;
+            return m_entitiesById.TryGetValue(id, out entity) && IsInView(entity) ? entity : null;
         }
 
         #endregion
