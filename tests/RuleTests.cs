@@ -105,6 +105,8 @@ namespace BusDataAccessSupporter.Tests
 
             Assert.False(view.ECU.Delete("DoorCtl").Succeeded);
             Assert.False(view.Element.Delete("DoorCtl").Succeeded);
+            Assert.False(view.ECU.Delete(doorCtl).Succeeded);
+            Assert.False(view.Element.Delete(doorCtl).Succeeded);
             Assert.False(view.ECU.UpdateId("DoorCtl", "D2").Succeeded);
             Assert.Same(doorCtl, busCfg.ECU.GetEntity("DoorCtl"));
         }

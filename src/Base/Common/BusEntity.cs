@@ -145,7 +145,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Common
 
         public override IResult Delete(IObjectBase entity)
         {
-            if (entity == null || !CanHandleEntity(entity) || !SpecializedErRelation.Contains(entity))
+            if (entity == null || !CanHandleEntity(entity) || !SpecializedErRelation.Contains(entity) || !IsInView(entity))
             {
                 return Result.GetErrorResult("The entity is not handled by " + entityRelationName + ".");
             }
