@@ -11,6 +11,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper
     internal class RelationAccessorWrapper : IRelationAccessor
     {
         private IRelationAccessor m_wrappedElement;
+        private VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>> m_changedHandlers;
 
         #region Constructors
 
@@ -25,6 +26,14 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper
         /// <summary>Lets the wrapper delegate to the given relation accessor.</summary>
         public void UpdateWrappedElement(IRelationAccessor wrappedElement)
         {
+            if (m_changedHandlers != null)
+            {
+                foreach (VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>> handler in m_changedHandlers.GetInvocationList())
+                {
+                    m_wrappedElement.Changed -= handler;
+                    wrappedElement.Changed += handler;
+                }
+            }
             m_wrappedElement = wrappedElement;
         }
 
@@ -32,8 +41,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporterBase.Wrapper
 
         public event VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>> Changed
         {
-            add { m_wrappedElement.Changed += value; }
-            remove { m_wrappedElement.Changed -= value; }
+            add { m_wrappedElement.Changed += value; m_changedHandlers += value; }
+            remove { m_wrappedElement.Changed -= value; m_changedHandlers -= value; }
         }
 
         public IEnumerable<IObjectBase> TopNodes
