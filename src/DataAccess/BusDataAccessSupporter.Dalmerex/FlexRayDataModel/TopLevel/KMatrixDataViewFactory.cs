@@ -77,6 +77,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
             parameterObject.UpdateDataContainerDictionary = standardView.UpdateDataContainerDictionary;
             supportedPartitionEntities.Clear();
             supportedPartitionEntities.Add(standardView.Entities.Cluster);
+            existingDataViews.Clear();
         }
     }
 }
