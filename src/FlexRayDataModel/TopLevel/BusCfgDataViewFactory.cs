@@ -67,6 +67,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
             parameterObject.ContainsEntityInDataContainer = standardView.ContainsEntity;
             parameterObject.UpdateDataContainerDictionary = standardView.UpdateDataContainerDictionary;
             supportedPartitionEntities.Clear();
+            existingDataViews.Clear();
             supportedPartitionEntities.Add(standardView.Entities.Cluster);
         }
     }
