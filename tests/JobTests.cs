@@ -304,6 +304,12 @@ namespace BusDataAccessSupporter.Tests
             IKMatrixFrameData data = frames.Data;
             IKMatrixFrameRelations relations = frames.Relations;
             IObjectBase oldFrame = frames.Generate("A1");
+            List<IObjectBase> heard = new List<IObjectBase>();
+            relations.IsParentOfKMatrixSignalInstance.Changed += (sender, e) => heard.Add(e.Node);
+            IPartitionFilterSet partition = m_supporter.FlexRayDataModel.KMatrixDataFilterAccess.CreatePartitionFilterSet(new[] { KMatrix.Cluster.Generate("C1") });
+            m_supporter.FlexRayDataModel.KMatrixData(partition);
+            IPartitionFilterSet busPartition = m_supporter.FlexRayDataModel.BusCfgDataFilterAccess.CreatePartitionFilterSet(new[] { BusCfg.Cluster.Generate("BC1") });
+            m_supporter.FlexRayDataModel.BusCfgData(busPartition);
 
             Access other = new Access();
             IKMatrixEntities otherEntities = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.BusDataAccessSupporter(other).FlexRayDataModel.KMatrixData(null).Entities;
@@ -318,6 +324,9 @@ namespace BusDataAccessSupporter.Tests
             Assert.Equal(9, data.SlotId.GetValue(frame));
             relations.IsParentOfKMatrixSignalInstance.Add(frame, instance);
             Assert.Same(frame, other.DataAspect.GetRelationAccessor("KMatrixSignalInstanceIsChildOfKMatrixFrame").GetParent(instance));
+            Assert.Contains(instance, heard);
+            Assert.Empty(m_supporter.FlexRayDataModel.KMatrixData(partition).Entities.Cluster.TopNodes);
+            Assert.Empty(m_supporter.FlexRayDataModel.BusCfgData(busPartition).Entities.Cluster.TopNodes);
             IObjectBase generated = frames.Generate("B2");
             Assert.Contains(generated, other.DataAspect.GetRelationAccessor("KMatrixFrameEntities").TopNodes);
             Assert.DoesNotContain(oldFrame, frames.TopNodes);
