@@ -51,8 +51,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
          {
             tempTrans = tempTransAspect.StartReadTransaction();
          }
-         var topNodes = ((IAbstractBusEntity)Entities.Element).TopNodes;
-         foreach (IObjectBase curNode in topNodes)
+         foreach (IObjectBase curNode in Entities.Element.TopNodes)
          {
             UpdateDataContainerDictionary(curNode, false);
          }
@@ -66,10 +65,10 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
       {
          bool success = true;
          var element = Entities.Element;
-         var topNodes = ((IAbstractBusEntity)element).TopNodes.ToList();
+         var topNodes = element.TopNodes.ToList();
          foreach (var curTopNode in topNodes)
          {
-            IResult result = ((IAbstractBusEntity)element).Delete(curTopNode);
+            IResult result = element.Delete(curTopNode);
             if (!result.Succeeded)
             {
                success = false;
