@@ -76,9 +76,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.CanHandleEntity(entity);
         }
 
-        bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> parameterObject)
+        bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> entities)
         {
-            return base.CanHandleEntities(parameterObject);
+            return base.CanHandleEntities(entities);
         }
         System.Collections.Generic.IEnumerable<IObjectBase> IAbstractBusEntity.TopNodes
         {

@@ -97,9 +97,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 			return base.CloneEntity( sourceEntity, id );
 		}
 
-		IResult IBusEntity.CloneRelations( IObjectBase sourceEntity, IObjectBase destinationEntity, IRelationAccessor[] relationToBeIgnored )
+		IResult IBusEntity.CloneRelations( IObjectBase sourceEntity, IObjectBase destinationEntity, IRelationAccessor[] additionalRelations )
 		{
-			return base.CloneRelations( sourceEntity, destinationEntity, relationToBeIgnored );
+			return base.CloneRelations( sourceEntity, destinationEntity, additionalRelations );
 		}
 
 		bool IAbstractBusEntity.CanHandleEntity( IObjectBase entity )

@@ -60,9 +60,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             return base.Generate();
         }
-        TorneTec.Hbc.Data.IObjectBase IBusEntity.CloneEntity(TorneTec.Hbc.Data.IObjectBase entity, string namePrefix)
+        TorneTec.Hbc.Data.IObjectBase IBusEntity.CloneEntity(TorneTec.Hbc.Data.IObjectBase entity, string newId)
         {
-            return base.CloneEntity(entity, namePrefix);
+            return base.CloneEntity(entity, newId);
         }
         TorneTec.Hbc.Data.IResult IBusEntity.CloneRelations(TorneTec.Hbc.Data.IObjectBase oldEntity, TorneTec.Hbc.Data.IObjectBase newEntity, TorneTec.Hbc.Data.IRelationAccessor[] additionalRelations)
         {
@@ -72,15 +72,15 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         #region IAbstractBusEntity Members
         /// <inheritdoc/>
-        bool IAbstractBusEntity.CanHandleEntity(TorneTec.Hbc.Data.IObjectBase entityType)
+        bool IAbstractBusEntity.CanHandleEntity(TorneTec.Hbc.Data.IObjectBase entity)
         {
-            return base.CanHandleEntity(entityType);
+            return base.CanHandleEntity(entity);
         }
 
         /// <inheritdoc/>
-        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<TorneTec.Hbc.Data.IObjectBase> entityTypes)
+        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<TorneTec.Hbc.Data.IObjectBase> entities)
         {
-            return base.CanHandleEntities(entityTypes);
+            return base.CanHandleEntities(entities);
         }
 
         /// <inheritdoc/>

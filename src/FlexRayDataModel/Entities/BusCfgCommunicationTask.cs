@@ -107,14 +107,14 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.Generate();
         }
 
-        IObjectBase IBusEntity.CloneEntity(IObjectBase entity, string suffix)
+        IObjectBase IBusEntity.CloneEntity(IObjectBase entity, string newId)
         {
-            return base.CloneEntity(entity, suffix);
+            return base.CloneEntity(entity, newId);
         }
 
-        IResult IBusEntity.CloneRelations(IObjectBase originEntity, IObjectBase targetEntity, IRelationAccessor[] onlySelected)
+        IResult IBusEntity.CloneRelations(IObjectBase originEntity, IObjectBase targetEntity, IRelationAccessor[] additionalRelations)
         {
-            return base.CloneRelations(originEntity, targetEntity, onlySelected);
+            return base.CloneRelations(originEntity, targetEntity, additionalRelations);
         }
 
         bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity)

@@ -195,9 +195,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// Relations of targetAccessors are inherited,
         /// relations of nonTargetAccessors are created by cloning the relative->target objects.
         /// </summary>
-        /// <param name="newEntity">New entity, where the relations should be set to.</param>
-        /// <param name="existingEntity">Existing entity, where the original relations are hold.</param>
-        /// <param name="cloneAccessorOnly">Relation accessors that specify which relations to clone.</param>
+        /// <param name="sourceEntity">Existing entity, where the original relations are hold.</param>
+        /// <param name="clonedEntity">New entity, where the relations should be set to.</param>
+        /// <param name="additionalRelations">Relation accessors that specify which relations to clone.</param>
         /// <exception cref="ArgumentNullException">Thrown if entity is null.</exception>
         /// <exception cref="BusDataAccessNotExistingDataException">
         /// Thrown if data access of Relations to be cloned could not be created.
@@ -209,11 +209,11 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// Thrown if data access of Relations as clone target could not be created.
         /// </exception>
         /// <returns>TorneTec.Hbc.Data.IResult indicating the status of Relations cloning.</returns>
-        IResult IBusEntity.CloneRelations(IObjectBase newEntity,
-                                   IObjectBase existingEntity,
-                                   params IRelationAccessor[] cloneAccessorOnly)
+        IResult IBusEntity.CloneRelations(IObjectBase sourceEntity,
+                                   IObjectBase clonedEntity,
+                                   params IRelationAccessor[] additionalRelations)
         {
-            return base.CloneRelations(newEntity, existingEntity, cloneAccessorOnly);
+            return base.CloneRelations(sourceEntity, clonedEntity, additionalRelations);
         }
 
         /// <summary>
@@ -226,9 +226,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// Boolean value representing possibility to handle object. True, if possible, false this entity handler.
         /// </returns>
         /// <exception cref="ArgumentException">Thrown if the object identifier is null.</exception>
-        bool IAbstractBusEntity.CanHandleEntity(IObjectBase theObject)
+        bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity)
         {
-            return base.CanHandleEntity(theObject);
+            return base.CanHandleEntity(entity);
         }
 
         /// <summary>
@@ -240,9 +240,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// <returns>
         /// Boolean value representing possibility to handle every object. True, if every object can be handled, false otherwise.
         /// </returns>
-        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> theObject)
+        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> entities)
         {
-            return base.CanHandleEntities(theObject);
+            return base.CanHandleEntities(entities);
         }
 
         /// <summary>

@@ -117,9 +117,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             return base.Generate();
         }
-        IObjectBase IBusEntity.CloneEntity(IObjectBase originalEntity, string namespaceShortCut)
+        IObjectBase IBusEntity.CloneEntity(IObjectBase originalEntity, string newId)
         {
-            return base.CloneEntity(originalEntity, namespaceShortCut);
+            return base.CloneEntity(originalEntity, newId);
         }
         IResult IBusEntity.CloneRelations(IObjectBase originalEntity, IObjectBase newEntity, IRelationAccessor[] relationAccessors)
         {

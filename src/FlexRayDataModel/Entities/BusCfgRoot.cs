@@ -100,20 +100,20 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return this.Generate();
         }
 
-        IObjectBase IBusEntity.CloneEntity(IObjectBase a, string b) {
-            return this.CloneEntity(a, b);
+        IObjectBase IBusEntity.CloneEntity(IObjectBase entity, string newId) {
+            return this.CloneEntity(entity, newId);
         }
 
-        IResult IBusEntity.CloneRelations(IObjectBase a, IObjectBase b, IRelationAccessor[] c) {
-            return this.CloneRelations(a, b, c);
+        IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase clonedEntity, IRelationAccessor[] additionalRelations) {
+            return this.CloneRelations(sourceEntity, clonedEntity, additionalRelations);
         }
 
-        bool IAbstractBusEntity.CanHandleEntity(IObjectBase a) {
-            return this.CanHandleEntity(a);
+        bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity) {
+            return this.CanHandleEntity(entity);
         }
 
-        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> a) {
-            return this.CanHandleEntities(a);
+        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> entities) {
+            return this.CanHandleEntities(entities);
         }
 
         IEnumerable<IObjectBase> IAbstractBusEntity.TopNodes {

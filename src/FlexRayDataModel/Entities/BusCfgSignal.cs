@@ -63,10 +63,10 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
       return generatedObject;
     }
     IObjectBase IBusEntity.Generate() { return base.Generate(); }
-    IObjectBase IBusEntity.CloneEntity(IObjectBase a, System.String b) { return base.CloneEntity(a, b); }
-    IResult IBusEntity.CloneRelations(IObjectBase a, IObjectBase b, IRelationAccessor[] c) { return base.CloneRelations(a, b, c); }
-    bool IAbstractBusEntity.CanHandleEntity(IObjectBase a) { return base.CanHandleEntity(a); }
-    bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> a) { return base.CanHandleEntities(a); }
+    IObjectBase IBusEntity.CloneEntity(IObjectBase entity, System.String newId) { return base.CloneEntity(entity, newId); }
+    IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase clonedEntity, IRelationAccessor[] additionalRelations) { return base.CloneRelations(sourceEntity, clonedEntity, additionalRelations); }
+    bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity) { return base.CanHandleEntity(entity); }
+    bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> entities) { return base.CanHandleEntities(entities); }
     System.Collections.Generic.IEnumerable<IObjectBase> IAbstractBusEntity.TopNodes { get { return base.TopNodes; } }
     System.Collections.Generic.IEnumerable<System.String> IAbstractBusEntity.HandledEntityTypes { get { return base.HandledEntityTypes; } }
   }

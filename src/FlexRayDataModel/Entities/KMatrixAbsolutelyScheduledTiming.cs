@@ -81,12 +81,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.Generate();
         }
 
-        IObjectBase BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneEntity(IObjectBase a, string b) {
-            return base.CloneEntity(a, b);
+        IObjectBase BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneEntity(IObjectBase entity, string newId) {
+            return base.CloneEntity(entity, newId);
         }
 
-        IResult BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase a, IObjectBase b, IRelationAccessor[] c) {
-            return base.CloneRelations(a, b, c);
+        IResult BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase clonedEntity, IRelationAccessor[] additionalRelations) {
+            return base.CloneRelations(sourceEntity, clonedEntity, additionalRelations);
         }
         #endregion
 
@@ -94,12 +94,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         #region Inherited Methods
 
-        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntity(IObjectBase a) {
-            return base.CanHandleEntity(a);
+        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntity(IObjectBase entity) {
+            return base.CanHandleEntity(entity);
         }
 
-        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> a) {
-            return base.CanHandleEntities(a);
+        bool BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> entities) {
+            return base.CanHandleEntities(entities);
         }
         #endregion
 

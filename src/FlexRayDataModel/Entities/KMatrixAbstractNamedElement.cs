@@ -125,12 +125,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         #region IAbstractBusEntity-Members
 
-        bool IAbstractBusEntity.CanHandleEntity(IObjectBase a) {
-            return this.CanHandleEntity(a);
+        bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity) {
+            return this.CanHandleEntity(entity);
         }
 
-        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> a) {
-            return this.CanHandleEntities(a);
+        bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> entities) {
+            return this.CanHandleEntities(entities);
         }
         
 

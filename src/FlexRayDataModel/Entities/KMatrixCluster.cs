@@ -87,9 +87,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 			return base.CloneEntity(template, id);
 		}
 		
-		IResult BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase origin, IObjectBase target, IRelationAccessor[] excludeRelationAccessors)
+		IResult BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase origin, IObjectBase target, IRelationAccessor[] additionalRelations)
 		{
-			return base.CloneRelations(origin, target, excludeRelationAccessors);
+			return base.CloneRelations(origin, target, additionalRelations);
 		}
 
 		#endregion Interface IBusEntity

@@ -145,13 +145,13 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// <summary>
         /// Clones an IKMatrixCoding object's relations.
         /// </summary>
-        /// <param name="targetBaseEntity">The target entity.</param>
-        /// <param name="sourceBaseEntity">The source entity.</param>
-        /// <param name="relationsToClone">Relations to clone.</param>
+        /// <param name="sourceEntity">The source entity.</param>
+        /// <param name="clonedEntity">The cloned entity.</param>
+        /// <param name="additionalRelations">Relations to clone.</param>
         /// <returns>Result with potential error messages.</returns>
-        IResult IBusEntity.CloneRelations(IObjectBase targetBaseEntity, IObjectBase sourceBaseEntity, IRelationAccessor[] relationsToClone)
+        IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase clonedEntity, IRelationAccessor[] additionalRelations)
         {
-            return base.CloneRelations(targetBaseEntity, sourceBaseEntity, relationsToClone);
+            return base.CloneRelations(sourceEntity, clonedEntity, additionalRelations);
         }
         #endregion IBusEntity Members
         #region IAbstractBusEntity Members

@@ -98,9 +98,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.CloneEntity(entityToClone, id);
         }
 
-        IResult IBusEntity.CloneRelations(IObjectBase origEntity, IObjectBase cloneEntity, params IRelationAccessor[] relationsToClone)
+        IResult IBusEntity.CloneRelations(IObjectBase origEntity, IObjectBase cloneEntity, params IRelationAccessor[] additionalRelations)
         {
-            return base.CloneRelations(origEntity, cloneEntity, relationsToClone);
+            return base.CloneRelations(origEntity, cloneEntity, additionalRelations);
         }
 
         bool IAbstractBusEntity.CanHandleEntity(IObjectBase entityToHandle)

@@ -173,9 +173,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// </summary>
         IObjectBase IBusEntity.CloneEntity(
             IObjectBase originalObject,
-            string busName)
+            string newId)
         {
-            return base.CloneEntity(originalObject, busName);
+            return base.CloneEntity(originalObject, newId);
         }
 
         /// <summary>
@@ -188,8 +188,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// <param name="relationsTarget">
         /// An element to which the relations are cloned.
         /// </param>
-        /// <param name="excludedRelations">
-        /// All excluded relations, which won't be cloned to the clone.
+        /// <param name="additionalRelations">
+        /// Additional relations, which are cloned to the clone as well.
         /// </param>
         /// <returns>
         /// Returns a result object for service functions.
@@ -197,12 +197,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         IResult IBusEntity.CloneRelations(
             IObjectBase relationsSource,
             IObjectBase relationsTarget,
-            IRelationAccessor[] excludedRelations)
+            IRelationAccessor[] additionalRelations)
         {
             return base.CloneRelations(
                 relationsSource,
                 relationsTarget,
-                excludedRelations);
+                additionalRelations);
         }
 
         /// <summary>

@@ -124,9 +124,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.CloneEntity(sourceEntity, newEntityId);
         }
 
-        IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase newEntity, IRelationAccessor[] mapping)
+        IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase newEntity, IRelationAccessor[] additionalRelations)
         {
-            return base.CloneRelations(sourceEntity, newEntity, mapping);
+            return base.CloneRelations(sourceEntity, newEntity, additionalRelations);
         }
 
         #endregion

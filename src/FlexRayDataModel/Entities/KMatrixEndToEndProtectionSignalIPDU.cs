@@ -104,9 +104,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.Generate();
         }
 
-        IObjectBase IBusEntity.CloneEntity(IObjectBase source, string newName)
+        IObjectBase IBusEntity.CloneEntity(IObjectBase source, string newId)
         {
-            return base.CloneEntity(source, newName);
+            return base.CloneEntity(source, newId);
         }
 
         IResult IBusEntity.CloneRelations(IObjectBase srcEntity, IObjectBase destEntity, IRelationAccessor[] relations)

@@ -104,14 +104,14 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 			return base.Generate();
 		}
 
-		IObjectBase torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneEntity(IObjectBase entityNode, string lngEntityId)
+		IObjectBase torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneEntity(IObjectBase entityNode, string newId)
 		{
-			return base.CloneEntity(entityNode, lngEntityId);
+			return base.CloneEntity(entityNode, newId);
 		}
 
-		IResult torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase entitySource, IObjectBase entityTarget, IRelationAccessor[] relationFilter)
+		IResult torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common.IBusEntity.CloneRelations(IObjectBase entitySource, IObjectBase entityTarget, IRelationAccessor[] additionalRelations)
 		{
-			return base.CloneRelations(entitySource, entityTarget, relationFilter);
+			return base.CloneRelations(entitySource, entityTarget, additionalRelations);
 		}
 
 		bool torneTec.Bus.Common.BusDataAccessSupporterBase.Interfaces.Common.IAbstractBusEntity.CanHandleEntity(IObjectBase entityNode)

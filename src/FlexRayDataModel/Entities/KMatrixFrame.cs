@@ -80,9 +80,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.Generate();
         }
 
-        IObjectBase IBusEntity.CloneEntity(IObjectBase currentEntity, string entityCopyName)
+        IObjectBase IBusEntity.CloneEntity(IObjectBase currentEntity, string newId)
         {
-            return base.CloneEntity(currentEntity, entityCopyName);
+            return base.CloneEntity(currentEntity, newId);
         }
 
         IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase sourceEntityCopy, IRelationAccessor[] relationAccessors)
@@ -95,9 +95,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             return base.CanHandleEntity(entity);
         }
 
-        bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> parameterObject)
+        bool IAbstractBusEntity.CanHandleEntities(System.Collections.Generic.IEnumerable<IObjectBase> entities)
         {
-            return base.CanHandleEntities(parameterObject);
+            return base.CanHandleEntities(entities);
         }
         System.Collections.Generic.IEnumerable<IObjectBase> IAbstractBusEntity.TopNodes
         {

@@ -183,9 +183,9 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// </summary>
         IObjectBase IBusEntity.CloneEntity(
             IObjectBase originalObject,
-            string busName)
+            string newId)
         {
-            return base.CloneEntity(originalObject, busName);
+            return base.CloneEntity(originalObject, newId);
         }
 
         /// <summary>
@@ -198,8 +198,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         /// <param name="relationsTarget">
         /// An element to which the relations are cloned.
         /// </param>
-        /// <param name="excludedRelations">
-        /// All excluded relations, which won't be cloned to the clone.
+        /// <param name="additionalRelations">
+        /// Additional relations, which are cloned to the clone as well.
         /// </param>
         /// <returns>
         /// Returns a result object for service functions.
@@ -207,12 +207,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         IResult IBusEntity.CloneRelations(
             IObjectBase relationsSource,
             IObjectBase relationsTarget,
-            IRelationAccessor[] excludedRelations)
+            IRelationAccessor[] additionalRelations)
         {
             return base.CloneRelations(
                 relationsSource,
                 relationsTarget,
-                excludedRelations);
+                additionalRelations);
         }
 
         /// <summary>

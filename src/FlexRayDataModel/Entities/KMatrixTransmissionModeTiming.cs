@@ -82,24 +82,24 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 			return base.Generate();
 		}
 
-		IObjectBase IBusEntity.CloneEntity(IObjectBase a, string b)
+		IObjectBase IBusEntity.CloneEntity(IObjectBase entity, string newId)
 		{
-			return base.CloneEntity(a, b);
+			return base.CloneEntity(entity, newId);
 		}
 
-		IResult IBusEntity.CloneRelations(IObjectBase a, IObjectBase b, IRelationAccessor[] c)
+		IResult IBusEntity.CloneRelations(IObjectBase sourceEntity, IObjectBase clonedEntity, IRelationAccessor[] additionalRelations)
 		{
-			return base.CloneRelations(a, b, c);
+			return base.CloneRelations(sourceEntity, clonedEntity, additionalRelations);
 		}
 
-		bool IAbstractBusEntity.CanHandleEntity(IObjectBase a)
+		bool IAbstractBusEntity.CanHandleEntity(IObjectBase entity)
 		{
-			return base.CanHandleEntity(a);
+			return base.CanHandleEntity(entity);
 		}
 
-		bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> a)
+		bool IAbstractBusEntity.CanHandleEntities(IEnumerable<IObjectBase> entities)
 		{
-			return base.CanHandleEntities(a);
+			return base.CanHandleEntities(entities);
 		}
 
 		IEnumerable<IObjectBase> IAbstractBusEntity.TopNodes
