@@ -33,8 +33,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
     internal override void ReInitialize(IParameterObject parameterObject)
     {
       base.ReInitialize(parameterObject);
-      var temp0 = IsChildOfBusCfgECU as RelationAccessorWrapper;
-      temp0.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgAbstractTaskIsChildOfBusCfgECU"));
+      ((RelationAccessorWrapper)IsChildOfBusCfgECU).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgAbstractTaskIsChildOfBusCfgECU"));
     }
   }
 }

@@ -66,14 +66,11 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
     internal override void ReInitialize(IParameterObject parameterObject)
     {
       base.ReInitialize(parameterObject);
-      var temp0 = IsParentOfBusCfgChannel as RelationAccessorWrapper;
-      temp0.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsParentOfBusCfgChannel"));
+      ((RelationAccessorWrapper)IsParentOfBusCfgChannel).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsParentOfBusCfgChannel"));
 
-      var temp1 = IsParentOfBusCfgECU as RelationAccessorWrapper;
-      temp1.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsParentOfBusCfgECU"));
+      ((RelationAccessorWrapper)IsParentOfBusCfgECU).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsParentOfBusCfgECU"));
 
-      var temp2 = IsChildOfBusCfgRoot as RelationAccessorWrapper;
-      temp2.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsChildOfBusCfgRoot"));
+      ((RelationAccessorWrapper)IsChildOfBusCfgRoot).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("BusCfgClusterIsChildOfBusCfgRoot"));
     }
   }
 }

@@ -97,20 +97,15 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
     internal override void ReInitialize(IParameterObject parameterObject)
     {
       base.ReInitialize(parameterObject);
-      var temp0 = IsParentOfKMatrixAbstractPort as RelationAccessorWrapper;
-      temp0.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixAbstractPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixAbstractPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixAbstractPort"));
 
-      var temp1 = IsParentOfKMatrixInPort as RelationAccessorWrapper;
-      temp1.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixInPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixInPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixInPort"));
 
-      var temp2 = IsParentOfKMatrixOutPort as RelationAccessorWrapper;
-      temp2.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixOutPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixOutPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsParentOfKMatrixOutPort"));
 
-      var temp3 = IsChildOfKMatrixChannel as RelationAccessorWrapper;
-      temp3.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsChildOfKMatrixChannel"));
+      ((RelationAccessorWrapper)IsChildOfKMatrixChannel).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsChildOfKMatrixChannel"));
 
-      var temp4 = IsChildOfKMatrixECU as RelationAccessorWrapper;
-      temp4.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsChildOfKMatrixECU"));
+      ((RelationAccessorWrapper)IsChildOfKMatrixECU).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixCommunicationControllerIsChildOfKMatrixECU"));
     }
   }
 }

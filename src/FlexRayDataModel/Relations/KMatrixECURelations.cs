@@ -113,23 +113,17 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.R
     internal override void ReInitialize(IParameterObject parameterObject)
     {
       base.ReInitialize(parameterObject);
-      var temp0 = IsParentOfKMatrixAbstractPort as RelationAccessorWrapper;
-      temp0.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixAbstractPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixAbstractPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixAbstractPort"));
 
-      var temp1 = IsParentOfKMatrixCommunicationController as RelationAccessorWrapper;
-      temp1.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixCommunicationController"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixCommunicationController).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixCommunicationController"));
 
-      var temp2 = IsParentOfKMatrixECUDiagnosticAddress as RelationAccessorWrapper;
-      temp2.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixECUDiagnosticAddress"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixECUDiagnosticAddress).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixECUDiagnosticAddress"));
 
-      var temp3 = IsParentOfKMatrixInPort as RelationAccessorWrapper;
-      temp3.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixInPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixInPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixInPort"));
 
-      var temp4 = IsParentOfKMatrixOutPort as RelationAccessorWrapper;
-      temp4.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixOutPort"));
+      ((RelationAccessorWrapper)IsParentOfKMatrixOutPort).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsParentOfKMatrixOutPort"));
 
-      var temp5 = IsChildOfKMatrixCluster as RelationAccessorWrapper;
-      temp5.UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsChildOfKMatrixCluster"));
+      ((RelationAccessorWrapper)IsChildOfKMatrixCluster).UpdateWrappedElement(this.dataManagement.DataAspect.GetRelationAccessor("KMatrixECUIsChildOfKMatrixCluster"));
     }
   }
 }
