@@ -45,8 +45,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.D
 		{
 			base.ReInitialize(parameterObject);
 			
-		  SettableDataAccessor<ECommunciationTaskType?> castedProperty = TaskType as SettableDataAccessor<ECommunciationTaskType?>;
-		  castedProperty.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<ECommunciationTaskType?>("TaskType"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("TaskType_settable")); 
+		  ((SettableDataAccessor<ECommunciationTaskType?>)TaskType).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<ECommunciationTaskType?>("TaskType"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("TaskType_settable")); 
 	
 		}
 	}

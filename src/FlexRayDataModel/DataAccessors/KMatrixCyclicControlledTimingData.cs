@@ -82,14 +82,11 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.D
 		{
 			base.ReInitialize(parameterObject);
 			
-		  SettableDataAccessor<Double?> castedProperty = RepeatingTimeRangeMaxValue as SettableDataAccessor<Double?>;
-		  castedProperty.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeMaxValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeMaxValue_settable")); 
+		  ((SettableDataAccessor<Double?>)RepeatingTimeRangeMaxValue).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeMaxValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeMaxValue_settable")); 
 
-		  SettableDataAccessor<Double?> castedProperty2 = RepeatingTimeRangeMinValue as SettableDataAccessor<Double?>;
-		  castedProperty2.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeMinValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeMinValue_settable")); 
+		  ((SettableDataAccessor<Double?>)RepeatingTimeRangeMinValue).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeMinValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeMinValue_settable")); 
 
-		  SettableDataAccessor<Double?> castedProperty3 = RepeatingTimeRangeValue as SettableDataAccessor<Double?>;
-		  castedProperty3.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeValue_settable")); 
+		  ((SettableDataAccessor<Double?>)RepeatingTimeRangeValue).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("RepeatingTimeRangeValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("RepeatingTimeRangeValue_settable")); 
 	
 		}
 	}

@@ -141,23 +141,17 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.D
 		{
 			base.ReInitialize(parameterObject);
 			
-		  SettableDataAccessor<String> castedProperty = Clamp15Off as SettableDataAccessor<String>;
-		  castedProperty.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<String>("Clamp15Off"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("Clamp15Off_settable")); 
+		  ((SettableDataAccessor<String>)Clamp15Off).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<String>("Clamp15Off"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("Clamp15Off_settable")); 
 
-		  SettableDataAccessor<Double?> castedProperty2 = CodedDefaultValue as SettableDataAccessor<Double?>;
-		  castedProperty2.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("CodedDefaultValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("CodedDefaultValue_settable")); 
+		  ((SettableDataAccessor<Double?>)CodedDefaultValue).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<Double?>("CodedDefaultValue"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("CodedDefaultValue_settable")); 
 
-		  SettableDataAccessor<IDictionary<ESystemState, EECUSendingBehavior>> castedProperty3 = ECUSendingBehavior as SettableDataAccessor<IDictionary<ESystemState, EECUSendingBehavior>>;
-		  castedProperty3.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<IDictionary<ESystemState, EECUSendingBehavior>>("ECUSendingBehavior"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("ECUSendingBehavior_settable")); 
+		  ((SettableDataAccessor<IDictionary<ESystemState, EECUSendingBehavior>>)ECUSendingBehavior).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<IDictionary<ESystemState, EECUSendingBehavior>>("ECUSendingBehavior"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("ECUSendingBehavior_settable")); 
 
-		  SettableDataAccessor<String> castedProperty4 = SignalCalculationMethod as SettableDataAccessor<String>;
-		  castedProperty4.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<String>("SignalCalculationMethod"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalCalculationMethod_settable")); 
+		  ((SettableDataAccessor<String>)SignalCalculationMethod).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<String>("SignalCalculationMethod"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalCalculationMethod_settable")); 
 
-		  SettableDataAccessor<IDictionary<String, String>> castedProperty5 = SignalCalculationMethodAttributes as SettableDataAccessor<IDictionary<String, String>>;
-		  castedProperty5.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<IDictionary<String, String>>("SignalCalculationMethodAttributes"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalCalculationMethodAttributes_settable")); 
+		  ((SettableDataAccessor<IDictionary<String, String>>)SignalCalculationMethodAttributes).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<IDictionary<String, String>>("SignalCalculationMethodAttributes"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalCalculationMethodAttributes_settable")); 
 
-		  SettableDataAccessor<ESignalType?> castedProperty6 = SignalType as SettableDataAccessor<ESignalType?>;
-		  castedProperty6.UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<ESignalType?>("SignalType"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalType_settable")); 
+		  ((SettableDataAccessor<ESignalType?>)SignalType).UpdateWrappedElement(this.dataManagement.DataAspect.GetDataAccessor<ESignalType?>("SignalType"),this.dataManagement.DataAspect.GetDataAccessor<Boolean>("SignalType_settable")); 
 	
 		}
 	}
