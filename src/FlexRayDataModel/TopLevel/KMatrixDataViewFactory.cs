@@ -24,7 +24,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
         /// </summary>
         /// <param name="parameterObject">
         /// An <see cref="torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers.IParameterObject"/> that 
-        /// contains an <see cref="torneTec.Bus.Common.BusDataAccessSupporterBase.Helpers.IAccessFeation"/> which 
+        /// contains an <see cref="TorneTec.Hbc.Data.Access"/> which 
         /// is an wrapped access object to an given data model.
         /// </param>
         public KMatrixDataViewFactory(IParameterObject parameterObject) : base(parameterObject)
@@ -62,7 +62,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.T
         /// Re-Initializes all third party objects with new ones.
         /// </summary>
         /// <param name="parameterObject">
-        /// A <see cref="IParameterObject"/> that has an <see cref="IAccessFeation"/> that hold
+        /// A <see cref="IParameterObject"/> that has an <see cref="Access"/> that hold
         /// an access object on third party objects.
         /// </param>
         internal override void ReInitialize(IParameterObject parameterObject)
