@@ -44,8 +44,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             Id = DataManagement.DataAspect.GetDataAccessor<String>("Id");
             ErRelation = new CombinedRelationAccessor(new IRelationAccessor[] { DataManagement.DataAspect.GetRelationAccessor("BusCfgInPortEntities"), DataManagement.DataAspect.GetRelationAccessor("BusCfgOutPortEntities") });
 
-            ((AbstractBusEntityRelations)(object)Relations).ReInitialize(parameterObject);
-            ((BusEntityData)(object)Data).ReInitialize(parameterObject);
+            ((AbstractBusEntityRelations)Relations).ReInitialize(parameterObject);
+            ((BusEntityData)Data).ReInitialize(parameterObject);
         }
 
         #region interface implementations

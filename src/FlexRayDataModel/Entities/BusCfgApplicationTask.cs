@@ -52,7 +52,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 		internal override void ReInitialize( IParameterObject parameterObject ) {
 			base.ReInitialize( parameterObject );
 			Id = parameterObject.DataManagement.DataAspect.GetDataAccessor<string>( "Id" );
-			( ( GeneratorWrapper<IObjectBase> )EntityGenerator ).UpdateWrappedElement( parameterObject.DataManagement.DataAspect.GetGenerator<IObjectBase>( "BusCfgApplicationTask" ) );
+			EntityGenerator.UpdateWrappedElement( parameterObject.DataManagement.DataAspect.GetGenerator<IObjectBase>( "BusCfgApplicationTask" ) );
 			SpecializedErRelation.Changed -= new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>( ErRelation_Changed );
 			ErRelation = parameterObject.DataManagement.DataAspect.GetRelationAccessor( "BusCfgApplicationTaskEntities" );
 			SpecializedErRelation = parameterObject.DataManagement.DataAspect.GetRelationAccessor( "BusCfgApplicationTaskEntities" );

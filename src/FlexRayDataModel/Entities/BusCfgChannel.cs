@@ -35,7 +35,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             base.ReInitialize(parameterObject);
             this.Id = TorneTec.Hbc.Data.IAccessorAccessExtensions.GetDataAccessor<System.String>((TorneTec.Hbc.Data.IAccessorAccess)(this.DataManagement.DataAspect), "Id", new object[0]);
-            ((BusDataAccessSupporterBase.Wrapper.GeneratorWrapper<TorneTec.Hbc.Data.IObjectBase>)EntityGenerator).UpdateWrappedElement(TorneTec.Hbc.Data.IAccessorAccessExtensions.GetGenerator<TorneTec.Hbc.Data.IObjectBase>((TorneTec.Hbc.Data.IAccessorAccess)(this.DataManagement.DataAspect), "BusCfgChannel", new object[0]));
+            EntityGenerator.UpdateWrappedElement(TorneTec.Hbc.Data.IAccessorAccessExtensions.GetGenerator<TorneTec.Hbc.Data.IObjectBase>((TorneTec.Hbc.Data.IAccessorAccess)(this.DataManagement.DataAspect), "BusCfgChannel", new object[0]));
             this.SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<TorneTec.Hbc.Data.IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<TorneTec.Hbc.Data.IObjectBase>>(this.ErRelation_Changed);
             this.ErRelation = TorneTec.Hbc.Data.IAccessorAccessExtensions.GetRelationAccessor((TorneTec.Hbc.Data.IAccessorAccess)(this.DataManagement.DataAspect), "BusCfgChannelEntities", new object[0]);
             this.SpecializedErRelation = TorneTec.Hbc.Data.IAccessorAccessExtensions.GetRelationAccessor((TorneTec.Hbc.Data.IAccessorAccess)(this.DataManagement.DataAspect), "BusCfgChannelEntities", new object[0]);
@@ -49,8 +49,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         public override TorneTec.Hbc.Data.IObjectBase Generate(string id)
         {
             TorneTec.Hbc.Data.IObjectBase entity = base.Generate(id);
-            ((TorneTec.Hbc.Data.IDataMapper<TorneTec.Hbc.Data.IObjectBase, System.String>)((IBusCfgElementData)Data).FibexId).SetValue(entity, "");
-            ((TorneTec.Hbc.Data.IDataMapper<TorneTec.Hbc.Data.IObjectBase, System.String>)((IBusCfgElementData)Data).ShortName).SetValue(entity, "");
+            ((TorneTec.Hbc.Data.IDataMapper<TorneTec.Hbc.Data.IObjectBase, System.String>)Data.FibexId).SetValue(entity, "");
+            ((TorneTec.Hbc.Data.IDataMapper<TorneTec.Hbc.Data.IObjectBase, System.String>)Data.ShortName).SetValue(entity, "");
             return entity;
         }
         #endregion OverridesBusEntity

@@ -54,7 +54,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
 
             this.Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCluster"));
+            this.EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCluster"));
             this.SpecializedErRelation.Changed -= this.ErRelation_Changed;
             this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgClusterEntities");
             this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("BusCfgClusterEntities");

@@ -64,7 +64,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             // Creating an alias for the Id-Data-Accessor.
             Id = DataManagement.DataAspect.GetDataAccessor<System.String>("Id");
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCommunicationTask"));
+            this.EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgCommunicationTask"));
 
 
             this.SpecializedErRelation.Changed -= this.ErRelation_Changed;

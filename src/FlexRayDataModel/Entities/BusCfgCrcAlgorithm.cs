@@ -27,9 +27,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.EntityGenerator = new GeneratorWrapper<IObjectBase>(IAccessorAccessExtensions.GetGenerator<IObjectBase>(base.DataManagement.DataAspect, "BusCfgCrcAlgorithm", new object[0]));
             base.SpecializedErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
             this.supportedEntityTypes.Add("BusCfgCrcAlgorithm");
-            base.cloneRelationsHandler = new BusEntity.CloneRelationsDelegate(((AbstractBusEntityRelations) (object) this.Relations).CloneRelations);
-            IForest<IObjectBase> specializedErRelation = (IForest<IObjectBase>) base.SpecializedErRelation;
-            specializedErRelation.Changed += new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
+            base.cloneRelationsHandler = new BusEntity.CloneRelationsDelegate(((AbstractBusEntityRelations) this.Relations).CloneRelations);
+            ((IForest<IObjectBase>) base.SpecializedErRelation).Changed += new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
             base.SynchronizeEntityDictionary();
         }
 
@@ -61,24 +60,24 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             base.ReInitialize(parameterObject);
             this.Id = IAccessorAccessExtensions.GetDataAccessor<string>(base.DataManagement.DataAspect, "Id", new object[0]);
-            ((GeneratorWrapper<IObjectBase>) (object) base.EntityGenerator).UpdateWrappedElement(IAccessorAccessExtensions.GetGenerator<IObjectBase>(base.DataManagement.DataAspect, "BusCfgCrcAlgorithm", new object[0]));
+            base.EntityGenerator.UpdateWrappedElement(IAccessorAccessExtensions.GetGenerator<IObjectBase>(base.DataManagement.DataAspect, "BusCfgCrcAlgorithm", new object[0]));
             ((IForest<IObjectBase>) base.SpecializedErRelation).Changed -= new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
             base.ErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
             base.SpecializedErRelation = IAccessorAccessExtensions.GetRelationAccessor(base.DataManagement.DataAspect, "BusCfgCrcAlgorithmEntities", new object[0]);
             ((IForest<IObjectBase>) base.SpecializedErRelation).Changed += new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
             base.SynchronizeEntityDictionary();
-            ((AbstractBusEntityRelations) (object) this.Relations).ReInitialize(parameterObject);
-            ((BusEntityData) (object) this.Data).ReInitialize(parameterObject);
+            ((AbstractBusEntityRelations) this.Relations).ReInitialize(parameterObject);
+            ((BusEntityData) this.Data).ReInitialize(parameterObject);
         }
 
         public override IObjectBase Generate(string id)
         {
             IObjectBase entity = base.Generate(id);
-            ((IDataMapper<IObjectBase, string>) ((IBusCfgElementData) this.Data).FibexId).SetValue(entity, "");
-            ((IDataMapper<IObjectBase, string>) ((IBusCfgElementData) this.Data).ShortName).SetValue(entity, "");
-            ((ISettableSettable) (object) this.Data.Index).SetSettable(entity, true);
-            ((ISettableSettable) (object) this.Data.IsUsed).SetSettable(entity, true);
-            ((ISettableSettable) (object) this.Data.Name).SetSettable(entity, true);
+            ((IDataMapper<IObjectBase, string>) this.Data.FibexId).SetValue(entity, "");
+            ((IDataMapper<IObjectBase, string>) this.Data.ShortName).SetValue(entity, "");
+            ((ISettableSettable) this.Data.Index).SetSettable(entity, true);
+            ((ISettableSettable) this.Data.IsUsed).SetSettable(entity, true);
+            ((ISettableSettable) this.Data.Name).SetSettable(entity, true);
             return entity;
         }
     }

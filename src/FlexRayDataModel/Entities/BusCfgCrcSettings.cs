@@ -61,7 +61,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         //Hand over Properties
         this.Id = base.DataManagement.DataAspect.GetDataAccessor<string>( "Id" );
 
-        (base.EntityGenerator as Bus.Common.BusDataAccessSupporterBase.Wrapper.GeneratorWrapper<TorneTec.Hbc.Data.IObjectBase>).UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<TorneTec.Hbc.Data.IObjectBase>( "BusCfgCrcSettings" ));
+        base.EntityGenerator.UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<TorneTec.Hbc.Data.IObjectBase>( "BusCfgCrcSettings" ));
         base.SpecializedErRelation.Changed -= base.ErRelation_Changed;
         base.ErRelation           = base.DataManagement.DataAspect.GetRelationAccessor( "BusCfgCrcSettingsEntities" );
 

@@ -57,7 +57,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
     
-            ((BusDataAccessSupporterBase.Wrapper.GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgECU"));
+            this.EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgECU"));
             SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(ErRelation_Changed);
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgECUEntities");
             SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgECUEntities");

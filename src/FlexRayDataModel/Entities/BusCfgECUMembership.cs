@@ -79,7 +79,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-			((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgECUMembership"));
+			this.EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgECUMembership"));
 
 			((IForest<IObjectBase>)SpecializedErRelation).Changed -= base.ErRelation_Changed;
 			ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgECUMembershipEntities");

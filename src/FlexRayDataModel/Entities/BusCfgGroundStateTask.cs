@@ -107,7 +107,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
 
             this.Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            (EntityGenerator as GeneratorWrapper<IObjectBase>).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgGroundStateTask"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgGroundStateTask"));
 
             SpecializedErRelation.Changed -= ErRelation_Changed;
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgGroundStateTaskEntities");

@@ -73,7 +73,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgLPDU"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgLPDU"));
 
             SpecializedErRelation.Changed -= ErRelation_Changed;
 

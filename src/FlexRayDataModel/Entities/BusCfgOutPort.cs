@@ -29,7 +29,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             EntityGenerator = new GeneratorWrapper<IObjectBase>(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgOutPort"));
             SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgOutPortEntities");
             supportedEntityTypes.Add("BusCfgOutPort");
-            cloneRelationsHandler = ((AbstractBusEntityRelations)(object)Relations).CloneRelations;
+            cloneRelationsHandler = ((AbstractBusEntityRelations)Relations).CloneRelations;
             ((IForest<IObjectBase>)SpecializedErRelation).Changed += ErRelation_Changed;
             SynchronizeEntityDictionary();
         }
@@ -47,7 +47,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
 
             Id = DataManagement.DataAspect.GetDataAccessor<String>("Id");
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgOutPort"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgOutPort"));
             ((IForest<IObjectBase>)SpecializedErRelation).Changed -= ErRelation_Changed;
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgOutPortEntities");
             SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgOutPortEntities");
@@ -55,8 +55,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             SynchronizeEntityDictionary();
 
-            ((AbstractBusEntityRelations)(object)Relations).ReInitialize(parameterObject);
-            ((BusEntityData)(object)Data).ReInitialize(parameterObject);
+            ((AbstractBusEntityRelations)Relations).ReInitialize(parameterObject);
+            ((BusEntityData)Data).ReInitialize(parameterObject);
         }
 
         /// <summary>
@@ -73,25 +73,25 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             Data.ShortName.SetValue(entity, "");
             Data.CCMembership.SetValue(entity, 1);
             Data.GenerateTRCFrameVariable.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.GenerateTRCFrameVariable).SetSettable(entity, true);
+            ((ISettableSettable)Data.GenerateTRCFrameVariable).SetSettable(entity, true);
             Data.GenerateTRCPDUCRCVariables.SetValue(entity, false);
             Data.GenerateTRCPDURawDataVariables.SetValue(entity, false);
             Data.GenerateTRCPDUUpdateBitVariables.SetValue(entity, false);
             Data.GenerateTRCSignalValueVariables.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.GenerateTRCSignalValueVariables).SetSettable(entity, true);
+            ((ISettableSettable)Data.GenerateTRCSignalValueVariables).SetSettable(entity, true);
             Data.GenerateTRCSignalVariable.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.GenerateTRCSignalVariable).SetSettable(entity, true);
+            ((ISettableSettable)Data.GenerateTRCSignalVariable).SetSettable(entity, true);
             Data.IsMonitored.SetValue(entity, false);
             Data.IsSimulated.SetValue(entity, false);
             Data.SLBlockGeneration.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.SLBlockGeneration).SetSettable(entity, true);
+            ((ISettableSettable)Data.SLBlockGeneration).SetSettable(entity, true);
             Data.TaskChainCounterValue.SetValue(entity, -1);
             Data.GenerateTRCPDUTXControlVariables.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.GenerateTRCPDUTXControlVariables).SetSettable(entity, true);
+            ((ISettableSettable)Data.GenerateTRCPDUTXControlVariables).SetSettable(entity, true);
             Data.GenerateTRCSignalAliveCounterVariables.SetValue(entity, false);
             Data.GenerateTRCSignalValidityVariables.SetValue(entity, false);
             Data.IsUsedAsAliveCounter.SetValue(entity, false);
-            ((ISettableSettable)(object)Data.IsUsedAsAliveCounter).SetSettable(entity, true);
+            ((ISettableSettable)Data.IsUsedAsAliveCounter).SetSettable(entity, true);
 
             return entity;
         }

@@ -72,7 +72,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgPortMembership"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgPortMembership"));
 
             SpecializedErRelation.Changed -= ErRelation_Changed;
 

@@ -68,7 +68,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             //Only re-get the existing provider's data accessors + relationaccessors.
             Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgRoot"));
+            EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgRoot"));
 
             //Update SpecializedRelation (needed by the POA indexing approach)
             SpecializedErRelation.Changed -= new VoidFunctor<IForest<IObjectBase>, ForestChangedEventArgs<IObjectBase>>(ErRelation_Changed);
@@ -86,8 +86,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         public override IObjectBase Generate(string id)
         {
             IObjectBase newGenerated = base.Generate(id);
-            ((IBusCfgElementData)Data).FibexId.SetValue(newGenerated, "");
-            ((IBusCfgElementData)Data).ShortName.SetValue(newGenerated, "");
+            Data.FibexId.SetValue(newGenerated, "");
+            Data.ShortName.SetValue(newGenerated, "");
             Data.RXSlotSafetyMarginFactor.SetValue(newGenerated, 0.5);
             ((ISettableSettable)Data.RXSlotSafetyMarginFactor).SetSettable(newGenerated, true);
             Data.TXSlotSafetyMarginFactor.SetValue(newGenerated, 1.5);

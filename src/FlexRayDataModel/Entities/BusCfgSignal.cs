@@ -36,7 +36,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
     internal override void ReInitialize(IParameterObject parameterObject) {
       base.ReInitialize(parameterObject);
       this.Id = DataManagement.DataAspect.GetDataAccessor<System.String>("Id");
-      ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>(@"BusCfgSignal"));
+      EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>(@"BusCfgSignal"));
       SpecializedErRelation.Changed -= ErRelation_Changed;
       this.ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgSignalEntities");
       this.SpecializedErRelation = (IRelationAccessor) DataManagement.DataAspect.GetRelationAccessor("BusCfgSignalEntities");

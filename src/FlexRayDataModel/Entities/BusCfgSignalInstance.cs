@@ -91,7 +91,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             base.ReInitialize(parameterObject);
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgSignalInstance"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("BusCfgSignalInstance"));
             SpecializedErRelation.Changed -= ErRelation_Changed;
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgSignalInstanceEntities");
             SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("BusCfgSignalInstanceEntities");

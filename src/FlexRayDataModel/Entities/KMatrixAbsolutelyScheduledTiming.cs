@@ -56,7 +56,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         internal override void ReInitialize(IParameterObject parameterObject) {
             base.ReInitialize(parameterObject);
             this.Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixAbsolutelyScheduledTiming"));
+            this.EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixAbsolutelyScheduledTiming"));
             this.SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(this.ErRelation_Changed);
             this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixAbsolutelyScheduledTimingEntities");
             this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixAbsolutelyScheduledTimingEntities");

@@ -53,7 +53,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
 			
 			this.Id = this.DataManagement.DataAspect.GetDataAccessor<String>("Id");
-			((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixCluster"));
+			this.EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixCluster"));
 			this.SpecializedErRelation.Changed -= this.ErRelation_Changed;
 			this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixClusterEntities");
 			this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixClusterEntities");

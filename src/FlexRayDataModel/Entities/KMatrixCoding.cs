@@ -83,7 +83,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             base.ReInitialize(parameterObject);
             Id = base.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixCoding"));
+            this.EntityGenerator.UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixCoding"));
 
             this.SpecializedErRelation.Changed -= this.ErRelation_Changed;
 

@@ -125,7 +125,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
             // Set the generator
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(
+            this.EntityGenerator.UpdateWrappedElement(
                     DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixCyclicControlledTiming"));
 
             this.SpecializedErRelation.Changed -= ErRelation_Changed;

@@ -87,7 +87,7 @@ using TorneTec.Hbc.Data;
 			// id property shall point to the id attribute
 			Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECU"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECU"));
 
             SpecializedErRelation.Changed -= ErRelation_Changed;
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUEntities");
@@ -108,8 +108,8 @@ using TorneTec.Hbc.Data;
         public override IObjectBase Generate(string id)
         {
             IObjectBase entity = base.Generate(id);
-            ((IKMatrixElementData)this.Data).FibexId.SetValue(entity, string.Empty);
-            ((IKMatrixElementData)this.Data).ShortName.SetValue(entity, string.Empty);
+            this.Data.FibexId.SetValue(entity, string.Empty);
+            this.Data.ShortName.SetValue(entity, string.Empty);
             return entity;
         }
     }

@@ -88,7 +88,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             // id property shall point to the id attribute
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-            ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECUDiagnosticAddress"));
+            EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixECUDiagnosticAddress"));
 
             SpecializedErRelation.Changed -= ErRelation_Changed;
             ErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixECUDiagnosticAddressEntities");
@@ -109,8 +109,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         public override IObjectBase Generate(string id)
         {
             IObjectBase entity = base.Generate(id);
-            ((IKMatrixElementData)this.Data).FibexId.SetValue(entity, string.Empty);
-            ((IKMatrixElementData)this.Data).ShortName.SetValue(entity, string.Empty);
+            this.Data.FibexId.SetValue(entity, string.Empty);
+            this.Data.ShortName.SetValue(entity, string.Empty);
             return entity;
         }
     }

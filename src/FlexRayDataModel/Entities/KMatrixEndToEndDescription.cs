@@ -55,7 +55,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         {
             base.ReInitialize(parameterObject);
             Id = this.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixEndToEndDescription"));
+            this.EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixEndToEndDescription"));
             this.SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(ErRelation_Changed);
             this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixEndToEndDescriptionEntities");
             this.SpecializedErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixEndToEndDescriptionEntities");
@@ -69,8 +69,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 		{
 			IObjectBase result = base.Generate(id);
 
-			((IKMatrixElementData)Data).FibexId.SetValue(result, "");
-			((IKMatrixElementData)Data).ShortName.SetValue(result, "");
+			Data.FibexId.SetValue(result, "");
+			Data.ShortName.SetValue(result, "");
 			Data.DataIDs.SetValue(result, new System.Collections.Generic.List<long>());
 			return result;
 		}	

@@ -76,7 +76,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 		{
 			base.ReInitialize(parameterObject);
 			Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
-			((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixEventControlledTiming"));
+			EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixEventControlledTiming"));
 			SpecializedErRelation.Changed -= ErRelation_Changed;
 			ErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixEventControlledTimingEntities");
 			SpecializedErRelation = DataManagement.DataAspect.GetRelationAccessor("KMatrixEventControlledTimingEntities");

@@ -51,7 +51,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             this.Relations = new torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.Relations.KMatrixFrameTimingRelations(parameterObject);
 
 			// Set the generic ER relation
-            ((AbstractBusEntity)this).ErRelation = new CombinedRelationAccessor(
+            ErRelation = new CombinedRelationAccessor(
                         new IRelationAccessor[] { DataManagement.DataAspect.GetRelationAccessor("KMatrixAbsolutelyScheduledTimingEntities") });
             this.supportedEntityTypes.Add("KMatrixFrameTiming");
             this.supportedEntityTypes.Add("KMatrixAbsolutelyScheduledTiming");
@@ -104,7 +104,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             // Set the Id data mapper
             Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-            ((AbstractBusEntity)this).ErRelation = new CombinedRelationAccessor(
+            ErRelation = new CombinedRelationAccessor(
                         new IRelationAccessor[] { DataManagement.DataAspect.GetRelationAccessor("KMatrixAbsolutelyScheduledTimingEntities") });
         	((AbstractBusEntityRelations)this.Relations).ReInitialize(parameterObject);
             ((BusEntityData)this.Data).ReInitialize(parameterObject);

@@ -55,7 +55,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
       Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-      ((GeneratorWrapper<IObjectBase>)(EntityGenerator)).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixIPDUTriggering"));
+      EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixIPDUTriggering"));
 
       SpecializedErRelation.Changed -= ErRelation_Changed;
 

@@ -63,7 +63,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
             base.ReInitialize(parameterObject);
 
             this.Id = base.DataManagement.DataAspect.GetDataAccessor<string>("Id");
-            ((GeneratorWrapper<IObjectBase>)base.EntityGenerator).UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixInPort"));
+            base.EntityGenerator.UpdateWrappedElement(base.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixInPort"));
             this.SpecializedErRelation.Changed -= new torneTec.Common.Foundation.BasicDataStructureInterfaces.VoidFunctor<torneTec.Common.Foundation.BasicDataStructureInterfaces.IForest<IObjectBase>, torneTec.Common.Foundation.BasicDataStructureInterfaces.ForestChangedEventArgs<IObjectBase>>(base.ErRelation_Changed);
 		    base.ErRelation = base.DataManagement.DataAspect.GetRelationAccessor("KMatrixInPortEntities");
             base.SpecializedErRelation = base.DataManagement.DataAspect.GetRelationAccessor("KMatrixInPortEntities");
@@ -76,8 +76,8 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         public override IObjectBase Generate(string id) {
             IObjectBase entity = base.Generate(id);
 
-            ((IDataMapper<IObjectBase, string>)((IKMatrixElementData)this.Data).FibexId).SetValue(entity, "");
-            ((IDataMapper<IObjectBase, string>)((IKMatrixElementData)this.Data).ShortName).SetValue(entity, "");
+            ((IDataMapper<IObjectBase, string>)this.Data.FibexId).SetValue(entity, "");
+            ((IDataMapper<IObjectBase, string>)this.Data.ShortName).SetValue(entity, "");
 
             return entity;
         }

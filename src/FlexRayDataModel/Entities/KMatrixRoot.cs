@@ -56,7 +56,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
          base.ReInitialize(parameterObject);
          Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-         ((GeneratorWrapper<IObjectBase>)EntityGenerator).UpdateWrappedElement(
+         EntityGenerator.UpdateWrappedElement(
          DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixRoot"));
 
          SpecializedErRelation.Changed -= ErRelation_Changed;

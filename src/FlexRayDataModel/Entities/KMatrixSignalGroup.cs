@@ -52,7 +52,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
       Id = DataManagement.DataAspect.GetDataAccessor<string>("Id");
 
-      ((GeneratorWrapper<IObjectBase>)(EntityGenerator)).UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixSignalGroup"));
+      EntityGenerator.UpdateWrappedElement(DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixSignalGroup"));
 
       SpecializedErRelation.Changed -= ErRelation_Changed;
 

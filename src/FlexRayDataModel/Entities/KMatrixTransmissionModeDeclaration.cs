@@ -63,7 +63,7 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
             this.Id = this.DataManagement.DataAspect.GetDataAccessor<System.String>("Id");
 
-            ((GeneratorWrapper<IObjectBase>)this.EntityGenerator).UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixTransmissionModeDeclaration"));
+            this.EntityGenerator.UpdateWrappedElement(this.DataManagement.DataAspect.GetGenerator<IObjectBase>("KMatrixTransmissionModeDeclaration"));
 
             this.SpecializedErRelation.Changed -= this.ErRelation_Changed;
             this.ErRelation = this.DataManagement.DataAspect.GetRelationAccessor("KMatrixTransmissionModeDeclarationEntities");
