@@ -67,21 +67,21 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         }
 
         public override IObjectBase Generate(string id) {
-            IObjectBase ioEntity = base.Generate(id);
-            this.Data.FibexId.SetValue(ioEntity, "");
-            this.Data.ShortName.SetValue(ioEntity, "");
-            this.Data.BufferDirection.SetValue(ioEntity, EBufferDirection.eBufferDirEmpty);
-            this.Data.FrameTriggeringType.SetValue(ioEntity, EFrameTriggeringType.FrameTriggeringSenderAndReceiver);
-            this.Data.BufferingType.SetValue(ioEntity, EBufferingType.COMMONFIFO);
-            this.Data.CycleFilteringEnable.SetValue(ioEntity, false);
-            this.Data.CycleCountValue.SetValue(ioEntity, 0U);
-            this.Data.CycleCountMask.SetValue(ioEntity, 0U);
-            this.Data.BufferInterruptEnable.SetValue(ioEntity, false);
-            this.Data.FrameContents.SetValue(ioEntity, EFrameContentType.NORMALFRAME);
-            this.Data.SlotId.SetValue(ioEntity, 0);
-            this.Data.PayloadLength.SetValue(ioEntity, 0U);
-            this.Data.BufferTransmissionMode.SetValue(ioEntity, EBufferTransmissionMode.Continous);
-            return ioEntity;
+            IObjectBase entity = base.Generate(id);
+            this.Data.FibexId.SetValue(entity, "");
+            this.Data.ShortName.SetValue(entity, "");
+            this.Data.BufferDirection.SetValue(entity, EBufferDirection.eBufferDirEmpty);
+            this.Data.FrameTriggeringType.SetValue(entity, EFrameTriggeringType.FrameTriggeringSenderAndReceiver);
+            this.Data.BufferingType.SetValue(entity, EBufferingType.COMMONFIFO);
+            this.Data.CycleFilteringEnable.SetValue(entity, false);
+            this.Data.CycleCountValue.SetValue(entity, 0U);
+            this.Data.CycleCountMask.SetValue(entity, 0U);
+            this.Data.BufferInterruptEnable.SetValue(entity, false);
+            this.Data.FrameContents.SetValue(entity, EFrameContentType.NORMALFRAME);
+            this.Data.SlotId.SetValue(entity, 0);
+            this.Data.PayloadLength.SetValue(entity, 0U);
+            this.Data.BufferTransmissionMode.SetValue(entity, EBufferTransmissionMode.Continous);
+            return entity;
         }
 
         #region IBusEntity Members

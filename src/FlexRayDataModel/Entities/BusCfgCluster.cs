@@ -68,12 +68,12 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         public override IObjectBase Generate(string id)
         {
-            IObjectBase rObj = base.Generate(id);
+            IObjectBase entity = base.Generate(id);
 
-            this.Data.FibexId.SetValue(rObj, "");
-            this.Data.ShortName.SetValue(rObj, "");
-            this.Data.BitCountingPolicy.SetValue(rObj, EBitCountingPolicyType.forBusOwnerType);
-            return rObj;
+            this.Data.FibexId.SetValue(entity, "");
+            this.Data.ShortName.SetValue(entity, "");
+            this.Data.BitCountingPolicy.SetValue(entity, EBitCountingPolicyType.forBusOwnerType);
+            return entity;
         }
 
         IObjectBase IBusEntity.Generate()

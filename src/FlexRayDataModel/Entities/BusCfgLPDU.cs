@@ -93,25 +93,25 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         public override IObjectBase Generate(string id)
         {
-            IObjectBase genericObject = base.Generate(id);
+            IObjectBase entity = base.Generate(id);
 
-            Data.FibexId.SetValue(genericObject, "");
+            Data.FibexId.SetValue(entity, "");
             
-            Data.ShortName.SetValue(genericObject, "");
+            Data.ShortName.SetValue(entity, "");
             
-            Data.FillBit.SetValue(genericObject, false);   
-            ((ISettableSettable)Data.FillBit).SetSettable(genericObject, true);
+            Data.FillBit.SetValue(entity, false);   
+            ((ISettableSettable)Data.FillBit).SetSettable(entity, true);
             
-            ((ISettableSettable)Data.FlexRayKeyFrameType).SetSettable(genericObject, true);
+            ((ISettableSettable)Data.FlexRayKeyFrameType).SetSettable(entity, true);
             
-            Data.TransmissionMode.SetValue(genericObject, ETransmissionMode.PERIODIC);   
-            ((ISettableSettable)Data.TransmissionMode).SetSettable(genericObject, true);
+            Data.TransmissionMode.SetValue(entity, ETransmissionMode.PERIODIC);   
+            ((ISettableSettable)Data.TransmissionMode).SetSettable(entity, true);
             
-            ((ISettableSettable)Data.IsSWDisableable).SetSettable(genericObject, true);
+            ((ISettableSettable)Data.IsSWDisableable).SetSettable(entity, true);
             
-            ((ISettableSettable)Data.IsHWDisableable).SetSettable(genericObject, true);
+            ((ISettableSettable)Data.IsHWDisableable).SetSettable(entity, true);
             
-            return genericObject;
+            return entity;
         }
         IObjectBase IBusEntity.Generate()
         {

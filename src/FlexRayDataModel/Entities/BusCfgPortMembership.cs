@@ -92,22 +92,22 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
 
         public override IObjectBase Generate(string id)
         {
-            IObjectBase genericObject = base.Generate(id);
+            IObjectBase entity = base.Generate(id);
 
-            Data.FibexId.SetValue(genericObject, "");
+            Data.FibexId.SetValue(entity, "");
             
-            Data.ShortName.SetValue(genericObject, "");
+            Data.ShortName.SetValue(entity, "");
             
-            Data.HilPortID.SetValue(genericObject, "");   
-            ((ISettableSettable)Data.HilPortID).SetSettable(genericObject, true);
+            Data.HilPortID.SetValue(entity, "");   
+            ((ISettableSettable)Data.HilPortID).SetSettable(entity, true);
             
-            Data.Membership.SetValue(genericObject, -1);   
-            ((ISettableSettable)Data.Membership).SetSettable(genericObject, true);
+            Data.Membership.SetValue(entity, -1);   
+            ((ISettableSettable)Data.Membership).SetSettable(entity, true);
             
-            Data.SlotID.SetValue(genericObject, -1);   
-            ((ISettableSettable)Data.SlotID).SetSettable(genericObject, true);
+            Data.SlotID.SetValue(entity, -1);   
+            ((ISettableSettable)Data.SlotID).SetSettable(entity, true);
             
-            return genericObject;
+            return entity;
         }
         IObjectBase IBusEntity.Generate()
         {

@@ -67,10 +67,10 @@ namespace torneTec.Bus.Common.BusDataAccessSupporter.Dalmerex.FlexRayDataModel.E
         }
         
         public override IObjectBase Generate(string id) {
-            IObjectBase ioEntity = base.Generate(id);
-            this.Data.FibexId.SetValue(ioEntity, "");
-            this.Data.ShortName.SetValue(ioEntity, "");
-            return ioEntity;
+            IObjectBase entity = base.Generate(id);
+            this.Data.FibexId.SetValue(entity, "");
+            this.Data.ShortName.SetValue(entity, "");
+            return entity;
         }
 
         #region IBusEntity Members
